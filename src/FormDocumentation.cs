@@ -7,7 +7,6 @@ using System.IO;
 using System.Drawing;
 using System.Data;
 using System.Linq;
-using DiversityWorkbench.Morphbank;
 using System.Xml;
 
 #endregion
@@ -190,6 +189,15 @@ namespace DiversityWorkbench.Forms
         private Label labelSchema;
         private ComboBox comboBoxSchema;
         private Button buttonOpenHtmlFolder;
+        private CheckBox checkBoxInlcudeAlloLookuptables;
+        private CheckBox checkBoxIncludeAllDependentTabes;
+        private CheckBox checkBoxIncludeDataType;
+        private CheckBox checkBoxIncludeSize;
+        private CheckBox checkBoxCreatePropertyDescription;
+        private Label labelChmHhcFile;
+        private TextBox textBoxChm1;
+        private Label labelChmProjectFile;
+        private TextBox textBox2;
 
         #endregion
 
@@ -367,6 +375,15 @@ namespace DiversityWorkbench.Forms
             this.helpProvider = new System.Windows.Forms.HelpProvider();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.buttonOpenHtmlFolder = new System.Windows.Forms.Button();
+            this.checkBoxInlcudeAlloLookuptables = new System.Windows.Forms.CheckBox();
+            this.checkBoxIncludeAllDependentTabes = new System.Windows.Forms.CheckBox();
+            this.checkBoxIncludeDataType = new System.Windows.Forms.CheckBox();
+            this.checkBoxIncludeSize = new System.Windows.Forms.CheckBox();
+            this.checkBoxCreatePropertyDescription = new System.Windows.Forms.CheckBox();
+            this.labelChmHhcFile = new System.Windows.Forms.Label();
+            this.textBoxChm1 = new System.Windows.Forms.TextBox();
+            this.labelChmProjectFile = new System.Windows.Forms.Label();
+            this.textBox2 = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerDocu)).BeginInit();
             this.splitContainerDocu.Panel1.SuspendLayout();
             this.splitContainerDocu.Panel2.SuspendLayout();
@@ -445,7 +462,7 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 62F));
+            this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 85F));
             this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelDocumentationTabelList.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -629,6 +646,8 @@ namespace DiversityWorkbench.Forms
             this.flowLayoutPanelInclude.Controls.Add(this.checkBoxIncludeViews);
             this.flowLayoutPanelInclude.Controls.Add(this.checkBoxIncludeRoles);
             this.flowLayoutPanelInclude.Controls.Add(this.checkBoxIncludeFunctions);
+            this.flowLayoutPanelInclude.Controls.Add(this.checkBoxInlcudeAlloLookuptables);
+            this.flowLayoutPanelInclude.Controls.Add(this.checkBoxIncludeAllDependentTabes);
             this.flowLayoutPanelInclude.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelInclude.Location = new System.Drawing.Point(3, 16);
             this.flowLayoutPanelInclude.Name = "flowLayoutPanelInclude";
@@ -687,6 +706,26 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeFunctions.TabIndex = 2;
             this.checkBoxIncludeFunctions.Text = "Functions and procedures";
             this.checkBoxIncludeFunctions.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxInlcudeAlloLookuptables
+            // 
+            this.checkBoxInlcudeAlloLookuptables.AutoSize = true;
+            this.checkBoxInlcudeAlloLookuptables.Location = new System.Drawing.Point(3, 49);
+            this.checkBoxInlcudeAlloLookuptables.Name = "checkBoxInlcudeAlloLookuptables";
+            this.checkBoxInlcudeAlloLookuptables.Size = new System.Drawing.Size(106, 17);
+            this.checkBoxInlcudeAlloLookuptables.TabIndex = 5;
+            this.checkBoxInlcudeAlloLookuptables.Text = "All lookup tables";
+            this.checkBoxInlcudeAlloLookuptables.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxIncludeAllDependentTabes
+            // 
+            this.checkBoxIncludeAllDependentTabes.AutoSize = true;
+            this.checkBoxIncludeAllDependentTabes.Location = new System.Drawing.Point(115, 49);
+            this.checkBoxIncludeAllDependentTabes.Name = "checkBoxIncludeAllDependentTabes";
+            this.checkBoxIncludeAllDependentTabes.Size = new System.Drawing.Size(118, 17);
+            this.checkBoxIncludeAllDependentTabes.TabIndex = 6;
+            this.checkBoxIncludeAllDependentTabes.Text = "All dependent tables";
+            this.checkBoxIncludeAllDependentTabes.UseVisualStyleBackColor = true;
             // 
             // labelSchema
             // 
@@ -932,6 +971,8 @@ namespace DiversityWorkbench.Forms
             // 
             this.panelDocuHtml.Controls.Add(this.buttonOpenHtmlFolder);
             this.panelDocuHtml.Controls.Add(this.checkBoxIncludeDefinition);
+            this.panelDocuHtml.Controls.Add(this.checkBoxIncludeDataType);
+            this.panelDocuHtml.Controls.Add(this.checkBoxIncludeSize);
             this.panelDocuHtml.Controls.Add(this.checkBoxIncludeDescription);
             this.panelDocuHtml.Controls.Add(this.checkBoxExcludeSystemObjects);
             this.panelDocuHtml.Controls.Add(this.checkBoxIncludeNullable);
@@ -949,6 +990,30 @@ namespace DiversityWorkbench.Forms
             this.panelDocuHtml.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.panelDocuHtml.Size = new System.Drawing.Size(702, 79);
             this.panelDocuHtml.TabIndex = 1;
+            // 
+            // checkBoxIncludeDataType
+            // 
+            this.checkBoxIncludeDataType.AutoSize = true;
+            this.checkBoxIncludeDataType.Checked = true;
+            this.checkBoxIncludeDataType.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxIncludeDataType.Location = new System.Drawing.Point(290, 42);
+            this.checkBoxIncludeDataType.Name = "checkBoxIncludeDataType";
+            this.checkBoxIncludeDataType.Size = new System.Drawing.Size(72, 17);
+            this.checkBoxIncludeDataType.TabIndex = 16;
+            this.checkBoxIncludeDataType.Text = "Data type";
+            this.checkBoxIncludeDataType.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxIncludeSize
+            // 
+            this.checkBoxIncludeSize.AutoSize = true;
+            this.checkBoxIncludeSize.Checked = true;
+            this.checkBoxIncludeSize.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxIncludeSize.Location = new System.Drawing.Point(298, 6);
+            this.checkBoxIncludeSize.Name = "checkBoxIncludeSize";
+            this.checkBoxIncludeSize.Size = new System.Drawing.Size(46, 17);
+            this.checkBoxIncludeSize.TabIndex = 17;
+            this.checkBoxIncludeSize.Text = "Size";
+            this.checkBoxIncludeSize.UseVisualStyleBackColor = true;
             // 
             // checkBoxIncludeDefinition
             // 
@@ -1874,6 +1939,7 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelSMWiki.Controls.Add(this.radioButtonSMWikiUnderline, 5, 1);
             this.tableLayoutPanelSMWiki.Controls.Add(this.radioButtonSMWikiItalic, 6, 1);
             this.tableLayoutPanelSMWiki.Controls.Add(this.labelSMWikiKeys, 3, 1);
+            this.tableLayoutPanelSMWiki.Controls.Add(this.checkBoxCreatePropertyDescription, 5, 2);
             this.tableLayoutPanelSMWiki.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelSMWiki.Location = new System.Drawing.Point(3, 3);
             this.tableLayoutPanelSMWiki.Name = "tableLayoutPanelSMWiki";
@@ -1895,6 +1961,16 @@ namespace DiversityWorkbench.Forms
             this.textBoxSMWikiDocu.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.textBoxSMWikiDocu.Size = new System.Drawing.Size(702, 420);
             this.textBoxSMWikiDocu.TabIndex = 31;
+            // 
+            // checkBoxCreatePropertyDescription
+            // 
+            this.checkBoxCreatePropertyDescription.AutoSize = true;
+            this.tableLayoutPanelSMWiki.SetColumnSpan(this.checkBoxCreatePropertyDescription, 2);
+            this.checkBoxCreatePropertyDescription.Name = "checkBoxCreatePropertyDescription";
+            this.checkBoxCreatePropertyDescription.Size = new System.Drawing.Size(130, 17);
+            this.checkBoxCreatePropertyDescription.TabIndex = 32;
+            this.checkBoxCreatePropertyDescription.Text = "Property description";
+            this.checkBoxCreatePropertyDescription.UseVisualStyleBackColor = true;
             // 
             // labelSMWikiTarget
             // 
@@ -2237,10 +2313,14 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelChm.Controls.Add(this.labelChmFolder, 1, 1);
             this.tableLayoutPanelChm.Controls.Add(this.labelChmFont, 0, 2);
             this.tableLayoutPanelChm.Controls.Add(this.textBoxChmFont, 1, 2);
+            this.tableLayoutPanelChm.Controls.Add(this.labelChmHhcFile, 0, 9);
+            this.tableLayoutPanelChm.Controls.Add(this.textBoxChm1, 1, 9);
+            this.tableLayoutPanelChm.Controls.Add(this.labelChmProjectFile, 0, 10);
+            this.tableLayoutPanelChm.Controls.Add(this.textBox2, 1, 10);
             this.tableLayoutPanelChm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelChm.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelChm.Name = "tableLayoutPanelChm";
-            this.tableLayoutPanelChm.RowCount = 9;
+            this.tableLayoutPanelChm.RowCount = 11;
             this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -2250,6 +2330,8 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanelChm.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelChm.Size = new System.Drawing.Size(714, 511);
             this.tableLayoutPanelChm.TabIndex = 0;
             // 
@@ -2388,6 +2470,40 @@ namespace DiversityWorkbench.Forms
             this.textBoxChmFont.TabIndex = 12;
             this.textBoxChmFont.Text = "Verdana";
             // 
+            // labelChmHhcFile
+            // 
+            this.labelChmHhcFile.AutoSize = true;
+            this.labelChmHhcFile.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelChmHhcFile.Name = "labelChmHhcFile";
+            this.labelChmHhcFile.Size = new System.Drawing.Size(160, 26);
+            this.labelChmHhcFile.TabIndex = 13;
+            this.labelChmHhcFile.Text = "Contents file (.hhc):";
+            this.labelChmHhcFile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // textBoxChm1
+            // 
+            this.textBoxChm1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textBoxChm1.Name = "textBoxChm1";
+            this.textBoxChm1.Size = new System.Drawing.Size(542, 20);
+            this.textBoxChm1.TabIndex = 14;
+            // 
+            // labelChmProjectFile
+            // 
+            this.labelChmProjectFile.AutoSize = true;
+            this.labelChmProjectFile.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelChmProjectFile.Name = "labelChmProjectFile";
+            this.labelChmProjectFile.Size = new System.Drawing.Size(160, 26);
+            this.labelChmProjectFile.TabIndex = 15;
+            this.labelChmProjectFile.Text = "Project file (.hhp):";
+            this.labelChmProjectFile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // textBox2
+            // 
+            this.textBox2.Dock = System.Windows.Forms.DockStyle.Left;
+            this.textBox2.Name = "textBox2";
+            this.textBox2.Size = new System.Drawing.Size(200, 20);
+            this.textBox2.TabIndex = 16;
+            // 
             // openFileDialog
             // 
             this.openFileDialog.FileName = "openFileDialog";
@@ -2498,6 +2614,69 @@ namespace DiversityWorkbench.Forms
 
         private DiversityWorkbench.Forms.Preview _PreviewHTML;
 
+        private MediaWikiDocumentation _DocuMediaWiki;
+
+        /// <summary>
+        /// The documentation of the content of tables
+        /// </summary>
+        private MediaWikiDocumentation _DocuContent = new MediaWikiDocumentation(DiversityWorkbench.Settings.ConnectionString);
+
+        /// <summary>
+        /// A query for the list of objects that replaces the one made from the options
+        /// </summary>
+        private string _DataTableSortOrder;
+
+        /// <summary>
+        /// The schema of the listed objects
+        /// </summary>
+        private string SchemaName { get; set; }
+
+        private string ConnectionString
+        {
+            get { return DiversityWorkbench.Settings.ConnectionString; }
+        }
+
+        /// <summary>
+        /// The database of the connection
+        /// </summary>
+        private string Databasename
+        {
+            get
+            {
+                System.Data.Common.DbConnectionStringBuilder Builder = new System.Data.Common.DbConnectionStringBuilder();
+                Builder.ConnectionString = this.ConnectionString;
+                if (Builder.ContainsKey("Initial Catalog"))
+                    return Builder["Initial Catalog"].ToString();
+                if (Builder.ContainsKey("Database"))
+                    return Builder["Database"].ToString();
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// Fills the schema list from the help tables and selects dbo or the first schema
+        /// </summary>
+        private void getSchemaList()
+        {
+            string SQL = "SELECT DISTINCT SchemaName FROM DiversityWorkbench.Entity ORDER BY SchemaName";
+            try
+            {
+                DataTable dt = DiversityWorkbench.Data.Query.GetDataTable(SQL);
+                this.comboBoxSchema.Items.Clear();
+                foreach (DataRow R in dt.Rows)
+                    this.comboBoxSchema.Items.Add(R[0].ToString());
+                if (this.comboBoxSchema.Items.Contains("dbo"))
+                    this.comboBoxSchema.SelectedItem = "dbo";
+                else if (this.comboBoxSchema.Items.Count > 0)
+                    this.comboBoxSchema.SelectedIndex = 0;
+                this.SchemaName = this.comboBoxSchema.Text;
+            }
+            catch (Exception ex)
+            {
+                this.labelDocuTables.Text = ex.Message;
+            }
+        }
+
         private void SetDefaultsFromSettings()
         {
             string Language = DiversityWorkbench.Settings.LanguageCode;
@@ -2554,7 +2733,7 @@ namespace DiversityWorkbench.Forms
         private void buttonRequeryEntity_Click(object sender, EventArgs e)
         {
             if (DiversityWorkbench.Forms.FormFunctions.checkHelpTables(true, Settings.LanguageCode))
-                this.OnDatabaseURIChanged(sender, e);
+                this.OnDatabaseUriChanged();
         }
 
         #endregion
@@ -2628,6 +2807,7 @@ namespace DiversityWorkbench.Forms
         {
             System.Windows.Forms.WebBrowser B = this.webBrowserDocuHtml;
             B.DocumentText = "<html><body></body></html>";
+            if (B.Document == null) return;
             B.Document.Write(DiversityWorkbench.Forms.FormFunctions.HeaderHTMLTitle() + DiversityWorkbench.Forms.FormFunctions.HTMLHeaderStyle());
             B.Document.OpenNew(true);
         }
@@ -2657,7 +2837,7 @@ namespace DiversityWorkbench.Forms
         /// <summary>
         /// Don't document all available tables but only the table that are listed in the listbox
         /// </summary>
-        List<Table> _listDocuTables;
+        List<Table> _listDocuTables = new List<Table>();
 
         private List<Table> DocuTables
         {
@@ -2744,8 +2924,8 @@ namespace DiversityWorkbench.Forms
                 if (B.Document == null || B.Document.Body == null)
                     this.initWebbrowserDocuHTMLDocu();
                 this.handleDocuHTMLURIChanged();
-                B.Document.Body.SetAttribute("font-size", 6 + "pt");
-                B.Document.Body.SetAttribute("font-family", this._TableFont.Name);
+                B.Document?.Body?.SetAttribute("font-size", 6 + "pt");
+                B.Document?.Body?.SetAttribute("font-family", this._TableFont.Name);
                 B.Width = 400;
                 DiversityWorkbench.Settings.WritePortalDescription = false;
             }
@@ -2757,7 +2937,8 @@ namespace DiversityWorkbench.Forms
                 this.labelDocuTables.Text = E;
                 B.DocumentText = E;
             }
-            B.Document.BackColor = Color.AntiqueWhite;
+            if (B.Document != null)
+                B.Document.BackColor = Color.AntiqueWhite;
             this.userControlColorSettings.ColorBack = Color.LightGray;
             this.userControlColorSettings.ColorLine = Color.WhiteSmoke;
             this.userControlColorSettings.ColorKey = Color.Gray;
@@ -2850,7 +3031,7 @@ namespace DiversityWorkbench.Forms
                     , this.userControlColorSettings.ColorLine
                     , this.userControlColorSettings.ColorKey
                     , this.userControlColorSettings.Note
-                    , this.userControlColorQuality.Context);
+                    , this.userControlColorSettings.Context);
 
                 this.webBrowserDocuHtml.Navigate(this._DocuHTML);
                 this.Cursor = Cursors.Default;
@@ -2866,6 +3047,63 @@ namespace DiversityWorkbench.Forms
         private void buttonDocuHtmlCreate_Click(object sender, EventArgs e)
         {
             this.createHTMLDocu();
+        }
+
+        /// <summary>
+        /// After a documentation is created, refresh and "Open folder" take the created file
+        /// </summary>
+        private void DocumentationOnCreateDialogHtml(object sender, EventArgs e)
+        {
+            this._DocuHTMLSource = this._DocuHTML;
+        }
+
+        /// <summary>
+        /// Checks that the login may read the help tables, else says so in the label
+        /// </summary>
+        private void SQLPermissionQuery()
+        {
+            try
+            {
+                DiversityWorkbench.Data.Query.SelectScalarString("SELECT COUNT(*) FROM DiversityWorkbench.Description");
+            }
+            catch (Exception ex)
+            {
+                this.labelDocuTables.Text = "No permission to read the help tables\r\n" + ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// The table of the color code with the colors of the color settings (those of the HTML tab if none are given)
+        /// </summary>
+        private void createDataTableForTableColors(ref DataTable ColorTables, UserControls.UserControlColorSettings ColorSettings)
+        {
+            if (ColorSettings == null)
+                ColorSettings = this.userControlColorSettings;
+            ColorTables = new DataTable(DiversityWorkbench.Forms.FormFunctions.ColorCodeTable);
+            ColorTables.Columns.Add("Color");
+            ColorTables.Columns.Add("Meaning");
+            ColorTables.Rows.Add(ColorTranslator.ToHtml(ColorSettings.ColorKey), "Primary key");
+            ColorTables.Rows.Add(ColorTranslator.ToHtml(ColorSettings.ColorBack), "Names of the columns");
+            ColorTables.Rows.Add(ColorTranslator.ToHtml(ColorSettings.ColorLine), "Lines");
+        }
+
+        /// <summary>
+        /// Writes the documented objects as a JPG beside the file of the preview
+        /// </summary>
+        private void createJPGfromTable()
+        {
+            DataTable dt = this.getDocuTables();
+            int LineHeight = this._TableFont.Height + 2;
+            using (Bitmap B = new Bitmap(400, LineHeight * (dt.Rows.Count + 1)))
+            {
+                using (Graphics G = Graphics.FromImage(B))
+                {
+                    G.Clear(Color.White);
+                    for (int i = 0; i < dt.Rows.Count; i++)
+                        G.DrawString(dt.Rows[i]["TABLE_NAME"].ToString(), this._TableFont, Brushes.Black, 2, 2 + i * LineHeight);
+                }
+                B.Save(Path.ChangeExtension(this._PreviewHTML.JPGURI, "jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
         }
 
         #endregion
@@ -2916,6 +3154,37 @@ namespace DiversityWorkbench.Forms
         {
             DiversityWorkbench.Settings.HelpDependenceRelations = this.checkBoxIncludeLookupRelations.Checked;
             this.createHTMLDocu();
+        }
+
+        private void comboBoxContext_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            switch (this.comboBoxContext.Text)
+            {
+                case "ColorCode":
+                    this.checkBoxHtmlIncludeAccessibility.Checked = true;
+                    this.checkBoxHtmlIncludeDetermination.Checked = true;
+                    this.checkBoxIncludeUsageNotes.Checked = true;
+                    this.checkBoxIncludeUsageVisibility.Checked = true;
+                    this.checkBoxHtmlIncludeTableColorCode.Checked = true;
+                    break;
+                case "WorkingToptic":
+                    this.checkBoxHtmlIncludeAccessibility.Checked = false;
+                    this.checkBoxHtmlIncludeDetermination.Checked = false;
+                    this.checkBoxIncludeUsageNotes.Checked = true;
+                    this.checkBoxIncludeUsageVisibility.Checked = false;
+                    this.checkBoxHtmlIncludeTableColorCode.Checked = true;
+                    break;
+                case "Plain":
+                    this.checkBoxHtmlIncludeAccessibility.Checked = false;
+                    this.checkBoxHtmlIncludeDetermination.Checked = false;
+                    this.checkBoxIncludeUsageNotes.Checked = false;
+                    this.checkBoxIncludeUsageVisibility.Checked = false;
+                    this.checkBoxHtmlIncludeTableColorCode.Checked = false;
+                    break;
+            }
+
+            if (this.tabControlDocu.SelectedTab == this.tabPageHtml)
+                this.createHTMLDocu();
         }
 
         private void comboBoxHtmlLanguage_SelectedIndexChanged(object sender, EventArgs e)
@@ -3130,7 +3399,7 @@ namespace DiversityWorkbench.Forms
                 if (this.IncludeRoles)
                 {
                     if (this.IncludeTrigger || this.IncludeTables || this.IncludeViews)
-                        FilterTable += "'RO')";
+                        FilterTable += this.IncludeViews ? "'RO', " : "'RO')";
                     else
                         FilterTable = "E.Option IN (";
                     FilterRole = "RO";
@@ -3145,7 +3414,7 @@ namespace DiversityWorkbench.Forms
                 }
                 if (FilterRole.Length > 0)
                 {
-                    FilterString += "( " + FilterTable + " OR (O.type = '" + FilterRole + "' AND name LIKE 'DiversityRole%'))";
+                    FilterString += "( " + FilterTable + " OR (O.type = '" + FilterRole + "' AND O.name LIKE 'DiversityRole%'))";
                 }
                 else
                     FilterString += FilterTable;
@@ -3153,7 +3422,7 @@ namespace DiversityWorkbench.Forms
                 + " ON E.Name = O.name AND O.schema_id = SCHEMA_ID(E.SchemaName) "
                 + " WHERE E.Linked IS NULL AND " + FilterTableObjects
                 + (FilterString.Length == 0 ? "" : " AND (" + FilterString + ")")
-                + ") AND E.SchemaName = '" + SchemaFilter + "' ORDER BY Name";
+                + " AND E.SchemaName = '" + SchemaFilter + "' ORDER BY Name";
             }
             try
             {
@@ -3187,7 +3456,7 @@ namespace DiversityWorkbench.Forms
                 else if (DiversityWorkbench.Forms.FormFunctions.MainHelpTableExists()
                     && !this.checkedListBoxDocuTables.Items.Contains(rM["Name"].ToString()))
                 {
-                    this.checkedListBoxDocuTables.Items.Add(rM["Name"].ToString());
+                    this.checkedListBoxDocuTables.Items.Add(rM["Name"].ToString(), true);
                     this._listDocuTables.Add(new Table(rM["Name"].ToString(), this.ConnectionString));
                 }
             }
@@ -3212,6 +3481,91 @@ namespace DiversityWorkbench.Forms
             }
         }
 
+
+        /// <summary>
+        /// The condition on the types of the objects (sys.objects) that are included
+        /// </summary>
+        private string getTypeStringToIngludeObject()
+        {
+            string Types = "''";
+            if (this.IncludeTables)
+                Types += ", 'U'";
+            if (this.IncludeViews)
+                Types += ", 'V'";
+            if (this.IncludeTrigger)
+                Types += ", 'TR'";
+            if (this.IncludeFunctions)
+                Types += ", 'FN', 'IF', 'TF', 'P'";
+            return "O.type IN (" + Types + ")";
+        }
+
+        /// <summary>
+        /// If the object is found in the column Name of the table
+        /// </summary>
+        private bool checkedListBoxDocuTablesItemDigging(string Item, DataTable Table)
+        {
+            foreach (DataRow R in Table.Rows)
+            {
+                if (R["Name"].ToString() == Item)
+                    return true;
+            }
+            return false;
+        }
+
+        private void comboBoxSchema_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            this.SchemaName = this.comboBoxSchema.SelectedItem.ToString();
+            this.buttonDocuFillTable_Click(sender, e);
+        }
+
+        #endregion
+
+        #region Selection
+
+        private void buttonAddToSelection_Click(object sender, EventArgs e)
+        {
+            this.checkItemsByFilter(this.textBoxAddToSelection.Text, true);
+        }
+
+        private void buttonRemoveFromSelection_Click(object sender, EventArgs e)
+        {
+            this.checkItemsByFilter(this.textBoxRemoveFromSelection.Text, false);
+        }
+
+        /// <summary>
+        /// Checks or unchecks the listed objects that match the filter with * as wildcard
+        /// </summary>
+        private void checkItemsByFilter(string Filter, bool Checked)
+        {
+            if (Filter.Length == 0)
+                return;
+            System.Text.RegularExpressions.Regex Pattern = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(Filter).Replace("\\*", ".*") + "$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            for (int i = 0; i < this.checkedListBoxDocuTables.Items.Count; i++)
+            {
+                if (Pattern.IsMatch(this.checkedListBoxDocuTables.Items[i].ToString()))
+                    this.checkedListBoxDocuTables.SetItemChecked(i, Checked);
+            }
+        }
+
+        #endregion
+
+        #region Feedback
+
+        /// <summary>
+        /// Opens the mail program with a message about this dialog
+        /// </summary>
+        private void buttonFeedback_Click(object sender, EventArgs e)
+        {
+            string Mail = "mailto:?subject=" + Uri.EscapeDataString("Feedback on " + this.Text + " " + Application.ProductVersion);
+            try
+            {
+                System.Diagnostics.Process.Start(Mail);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "\r\n" + Mail);
+            }
+        }
 
         #endregion
 
