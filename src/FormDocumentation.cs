@@ -676,6 +676,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeTrigger.TabIndex = 4;
             this.checkBoxIncludeTrigger.Text = "Trigger";
             this.checkBoxIncludeTrigger.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeTrigger.CheckedChanged += new System.EventHandler(this.checkBoxIncludeTrigger_CheckedChanged);
             // 
             // checkBoxIncludeViews
             // 
@@ -3236,8 +3237,8 @@ namespace DiversityWorkbench.Forms
                 if (this.checkBoxIncludeTables.Checked != value)
                 {
                     this.checkBoxIncludeTables.Checked = value;
-                    DiversityWorkbench.Settings.HelpListTables = value;
                 }
+                DiversityWorkbench.Settings.HelpListTables = value;
             }
         }
 
@@ -3249,8 +3250,8 @@ namespace DiversityWorkbench.Forms
                 if (this.checkBoxIncludeTrigger.Checked != value)
                 {
                     this.checkBoxIncludeTrigger.Checked = value;
-                    DiversityWorkbench.Settings.HelpListTrigger = value;
                 }
+                DiversityWorkbench.Settings.HelpListTrigger = value;
             }
         }
 
@@ -3262,8 +3263,8 @@ namespace DiversityWorkbench.Forms
                 if (this.checkBoxIncludeViews.Checked != value)
                 {
                     this.checkBoxIncludeViews.Checked = value;
-                    DiversityWorkbench.Settings.HelpListViews = value;
                 }
+                DiversityWorkbench.Settings.HelpListViews = value;
             }
         }
 
@@ -3275,8 +3276,8 @@ namespace DiversityWorkbench.Forms
                 if (this.checkBoxIncludeRoles.Checked != value)
                 {
                     this.checkBoxIncludeRoles.Checked = value;
-                    DiversityWorkbench.Settings.HelpListAPIRole = value;
                 }
+                DiversityWorkbench.Settings.HelpListAPIRole = value;
             }
         }
 
@@ -3288,8 +3289,8 @@ namespace DiversityWorkbench.Forms
                 if (this.checkBoxIncludeFunctions.Checked != value)
                 {
                     this.checkBoxIncludeFunctions.Checked = value;
-                    DiversityWorkbench.Settings.HelpListAPIFunction = value;
                 }
+                DiversityWorkbench.Settings.HelpListAPIFunction = value;
             }
         }
 

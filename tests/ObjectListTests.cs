@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DiversityWorkbench.Tests
+{
+    public class ObjectListTests
+    {
+        private static void IncludeTables(Form Form, bool Include)
+        {
+            CheckBox Tables = Dialog.Control<CheckBox>(Form, "checkBoxIncludeTables");
+            Tables.Checked = !Include;
+            Tables.Checked = Include;
+        }
+
+        [Fact]
+        public void ListObjectsListsTheIncludedTypesOfTheChosenSchemaChecked()
+        {
+            using (Form Form = Dialog.Open())
+            {
+                IncludeTables(Form, true);
+                Dialog.Click(Form, "buttonDocuFillTable");
+                Assert.Equal("Database objects", Dialog.Control<Label>(Form, "labelDocuTables").Text);
+                Assert.Equal(new Dictionary<string, bool> {
+                    { "Agent", true }, { "Collection", true }, { "CollectionSpecimen", true }, { "CollectionSpecimenCount", true },
+                    { "CollectionSpecimen_List", true }, { "trgInsCollectionSpecimen", true } }, Dialog.Listed(Form));
+
+                IncludeTables(Form, false);
+                Dialog.Click(Form, "buttonDocuFillTable");
+                Assert.Empty(Dialog.Listed(Form));
+
+                IncludeTables(Form, true);
+                ComboBox Schema = Dialog.Control<ComboBox>(Form, "comboBoxSchema");
+                Schema.SelectedItem = "Media";
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Schema, new object[] { EventArgs.Empty });
+                Assert.Equal(new Dictionary<string, bool> { { "Image", true } }, Dialog.Listed(Form));
+            }
+        }
+
+        [Fact]
+        public void TriggerAloneListsTriggersBesideTablesAndViews()
+        {
+            using (Form Form = Dialog.Open())
+            {
+                IncludeTables(Form, false);
+                Dialog.Control<CheckBox>(Form, "checkBoxIncludeTrigger").Checked = true;
+                Dialog.Click(Form, "buttonDocuFillTable");
+                Assert.Contains("trgInsCollectionSpecimen", Dialog.Listed(Form).Keys);
+                Assert.DoesNotContain("CollectionSpecimenCount", Dialog.Listed(Form).Keys);
+            }
+        }
+
+        [Fact]
+        public void AddAndRemoveCheckTheObjectsMatchingTheFilter()
+        {
+            using (Form Form = Dialog.Open())
+            {
+                IncludeTables(Form, true);
+                Dialog.Click(Form, "buttonDocuFillTable");
+                Dialog.Control<CheckBox>(Form, "checkBoxDocuTableListNone").Checked = true;
+                CheckedListBox List = Dialog.Control<CheckedListBox>(Form, "checkedListBoxDocuTables");
+                for (int i = 0; i < List.Items.Count; i++)
+                    List.SetItemChecked(i, false);
+
+                Dialog.Control<TextBox>(Form, "textBoxAddToSelection").Text = "Coll*";
+                Dialog.Click(Form, "buttonAddToSelection");
+                Assert.Equal(new Dictionary<string, bool> {
+                    { "Agent", false }, { "Collection", true }, { "CollectionSpecimen", true }, { "CollectionSpecimenCount", true },
+                    { "CollectionSpecimen_List", true }, { "trgInsCollectionSpecimen", false } }, Dialog.Listed(Form));
+
+                Dialog.Control<TextBox>(Form, "textBoxRemoveFromSelection").Text = "*Specimen*";
+                Dialog.Click(Form, "buttonRemoveFromSelection");
+                Assert.Equal(new Dictionary<string, bool> {
+                    { "Agent", false }, { "Collection", true }, { "CollectionSpecimen", false }, { "CollectionSpecimenCount", false },
+                    { "CollectionSpecimen_List", false }, { "trgInsCollectionSpecimen", false } }, Dialog.Listed(Form));
+
+                Dictionary<string, bool> Before = Dialog.Listed(Form);
+                foreach (string Filter in new string[] { "", "Xyz*" })
+                {
+                    Dialog.Control<TextBox>(Form, "textBoxAddToSelection").Text = Filter;
+                    Dialog.Click(Form, "buttonAddToSelection");
+                    Dialog.Control<TextBox>(Form, "textBoxRemoveFromSelection").Text = Filter;
+                    Dialog.Click(Form, "buttonRemoveFromSelection");
+                }
+                Assert.Equal(Before, Dialog.Listed(Form));
+            }
+        }
+
+        [Fact]
+        public void RequeryBringsANewTableIntoTheList()
+        {
+            Dialog.LoadExampleDatabase();
+            Dialog.Execute("DROP TABLE IF EXISTS dbo.CollectionLoan; CREATE TABLE dbo.CollectionLoan (LoanID INT NOT NULL PRIMARY KEY)");
+            try
+            {
+                using (Form Form = Dialog.Open())
+                {
+                    IncludeTables(Form, true);
+                    Dialog.Click(Form, "buttonDocuFillTable");
+                    Assert.DoesNotContain("CollectionLoan", Dialog.Listed(Form).Keys);
+                    Dialog.Click(Form, "buttonRequeryEntity");
+                    Assert.True(Dialog.Listed(Form)["CollectionLoan"]);
+                }
+            }
+            finally
+            {
+                Dialog.Execute("DROP TABLE dbo.CollectionLoan; DELETE FROM DiversityWorkbench.Description WHERE Name = 'CollectionLoan'; DELETE FROM DiversityWorkbench.Entity WHERE Name = 'CollectionLoan'");
+            }
+        }
+
+        [Fact]
+        public void FeedbackHandsAMailWithTheDialogAndVersionToTheOpener()
+        {
+            using (Form Form = Dialog.Open())
+            {
+                List<string> Messages = Dialog.ClosingMessageBoxes(() => Dialog.Click(Form, "buttonFeedback"));
+                Assert.Single(Messages);
+                Assert.Contains("mailto:?subject=" + Uri.EscapeDataString("Feedback on Documentation " + Application.ProductVersion), Messages[0]);
+            }
+        }
+    }
+}
