@@ -855,6 +855,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxContext.Name = "comboBoxContext";
             this.comboBoxContext.Size = new System.Drawing.Size(120, 21);
             this.comboBoxContext.TabIndex = 4;
+            this.comboBoxContext.Items.AddRange(new object[] { "ColorCode", "WorkingToptic", "Plain" });
             this.comboBoxContext.SelectedIndexChanged += new System.EventHandler(this.comboBoxContext_SelectedIndexChanged);
             // 
             // checkBoxIncludeUsageVisibility
@@ -937,6 +938,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxHtmlContext.TabIndex = 23;
             this.checkBoxHtmlContext.Text = "Use context:";
             this.checkBoxHtmlContext.UseVisualStyleBackColor = true;
+            this.checkBoxHtmlContext.CheckedChanged += new System.EventHandler(this.checkBoxHtmlContext_CheckedChanged);
             // 
             // checkBoxHtmlIncludeTableColorCode
             // 
@@ -958,6 +960,8 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelHtmlContext.SetRowSpan(this.userControlColorSettings, 2);
             this.userControlColorSettings.Size = new System.Drawing.Size(206, 49);
             this.userControlColorSettings.TabIndex = 25;
+            this.userControlColorSettings.OnUsageNoteChanged += new DiversityWorkbench.UserControls.UserControlColorSettings.UsageNoteChangedHandler(this.userControlColorSettings_OnUsageNoteChanged);
+            this.userControlColorSettings.OnContextChanged += new DiversityWorkbench.UserControls.UserControlColorSettings.ContextChangedHandler(this.userControlColorSettings_OnContextChanged);
             // 
             // webBrowserDocuHtml
             // 
@@ -1582,6 +1586,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxMediaWikiContext.Name = "comboBoxMediaWikiContext";
             this.comboBoxMediaWikiContext.Size = new System.Drawing.Size(154, 21);
             this.comboBoxMediaWikiContext.TabIndex = 25;
+            this.comboBoxMediaWikiContext.Items.AddRange(new object[] { "ColorCode", "WorkingToptic", "Plain" });
             this.comboBoxMediaWikiContext.SelectedIndexChanged += new System.EventHandler(this.comboBoxMediaWikiContext_SelectedIndexChanged);
             // 
             // labelMediaWikiContextLanguage
@@ -1616,6 +1621,8 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelMediaWikiContext.SetRowSpan(this.userControlColorSettingsMediaWiki, 2);
             this.userControlColorSettingsMediaWiki.Size = new System.Drawing.Size(234, 55);
             this.userControlColorSettingsMediaWiki.TabIndex = 32;
+            this.userControlColorSettingsMediaWiki.OnUsageNoteChanged += new DiversityWorkbench.UserControls.UserControlColorSettings.UsageNoteChangedHandler(this.userControlColorSettingsMediaWiki_OnUsageNoteChanged);
+            this.userControlColorSettingsMediaWiki.OnContextChanged += new DiversityWorkbench.UserControls.UserControlColorSettings.ContextChangedHandler(this.userControlColorSettingsMediaWiki_OnContextChanged);
             // 
             // tabPageWiki
             // 
@@ -2696,6 +2703,8 @@ namespace DiversityWorkbench.Forms
             this.initHTMLDocu();
             this._DocuContent.SourceTables = null;
             this.getSchemaList();
+            this.createLanguageComboBox(this.comboBoxHtmlLanguage);
+            this.createLanguageComboBox(this.comboBoxMediaWikiContextLanguage);
         }
 
         #endregion
@@ -4220,15 +4229,14 @@ namespace DiversityWorkbench.Forms
             this.SupressColumns.Rows[this.SupressColumns.Rows.Count - 1]["ColumnName"] = Column;
             DataTable T = new DataTable();
             T.Columns.Clear();
-            while (Tables.Columns.Count > 0)
-                Tables.Columns.RemoveAt(0);
             foreach (DataColumn C in this.SupressColumns.Columns)
             {
-                Tables.Columns.Add(C.ColumnName);
+                if (!Tables.Columns.Contains(C.ColumnName))
+                    Tables.Columns.Add(C.ColumnName);
             }
-            foreach (DataRow R in this.SupressColumns.Rows)
+            foreach (DataRow R in this.SupressColumns.Select("ColumnName = '" + Column + "'"))
             {
-                Tables.Rows.Add(R);
+                Tables.ImportRow(R);
             }
         }
         

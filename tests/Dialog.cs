@@ -59,6 +59,14 @@ namespace DiversityWorkbench.Tests
             return (T)Form.Controls.Find(Name, true)[0];
         }
 
+        /// <summary>
+        /// A private field of the dialog, e.g. the file a job computed for its browser (Mono's WebBrowser keeps no address)
+        /// </summary>
+        public static object Field(Form Form, string Name)
+        {
+            return typeof(DiversityWorkbench.Forms.FormDocumentation).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
         public static void Click(Form Form, string Button)
         {
             Control<Button>(Form, Button).PerformClick();

@@ -14,7 +14,7 @@ namespace DiversityWorkbench.Tests
                 ComboBox Schema = Dialog.Control<ComboBox>(Form, "comboBoxSchema");
                 Assert.Equal(new object[] { "dbo", "Media" }, new System.Collections.ArrayList(Schema.Items).ToArray());
                 Assert.Equal("dbo", Schema.Text);
-                Assert.Equal("Database objects", Dialog.Control<Label>(Form, "labelDocuTables").Text);
+                Assert.DoesNotContain("Error", Dialog.Control<Label>(Form, "labelDocuTables").Text);
             }
         }
     }

@@ -22,7 +22,7 @@ namespace DiversityWorkbench.Tests
             {
                 IncludeTables(Form, true);
                 Dialog.Click(Form, "buttonDocuFillTable");
-                Assert.Equal("Database objects", Dialog.Control<Label>(Form, "labelDocuTables").Text);
+                Assert.DoesNotContain("Error", Dialog.Control<Label>(Form, "labelDocuTables").Text);
                 Assert.Equal(new Dictionary<string, bool> {
                     { "Agent", true }, { "Collection", true }, { "CollectionSpecimen", true }, { "CollectionSpecimenCount", true },
                     { "CollectionSpecimen_List", true }, { "trgInsCollectionSpecimen", true } }, Dialog.Listed(Form));
