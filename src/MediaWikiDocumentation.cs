@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Text;
 
 namespace DiversityWorkbench
 {
@@ -49,15 +50,148 @@ namespace DiversityWorkbench
 
         #region MediaWiki
 
-        public string CreateDocumentation(string Table, string Restriction, string SupressColumns, string Prefix, string ColorTable,
+        private bool _PropertyDescription;
+        private string _PropertyPrefix;
+        private bool _KeyUnderline;
+        private bool _KeyItalic;
+
+        /// <summary>
+        /// The markup of a table, or of all SourceTables if Table is their TableName
+        /// </summary>
+        /// <param name="Table">a table, or SourceTables.TableName for all of them</param>
+        /// <param name="Columns">the columns to document, | separated; null for all</param>
+        /// <param name="SupressColumns">beginnings of the columns that are left out, | separated</param>
+        /// <param name="Scheme">the scheme of the semantic annotations</param>
+        /// <param name="ColorTable">the name of the table of the color code</param>
+        /// <param name="Header">if each table gets a heading</param>
+        /// <param name="Context">if the color code names the accessibility</param>
+        /// <param name="Note">if the color code names the determination</param>
+        /// <param name="UsageNotes">if the color code names the usage notes</param>
+        /// <param name="Semantic">if the markup is for Semantic MediaWiki</param>
+        public string CreateDocumentation(string Table, string Columns, string SupressColumns, string Scheme, string ColorTable,
             bool Header, bool Context, bool Note, bool UsageNotes, bool Semantic)
         {
-            throw new NotImplementedException();
+            List<string> Tables = new List<string>();
+            if (this.SourceTables != null && Table == this.SourceTables.TableName)
+            {
+                foreach (DataRow R in this.SourceTables.Rows)
+                {
+                    if (!R.IsNull("TABLE_NAME") && R["TABLE_NAME"].ToString().Length > 0)
+                        Tables.Add(R["TABLE_NAME"].ToString());
+                }
+            }
+            else
+                Tables.Add(Table);
+            StringBuilder Wiki = new StringBuilder();
+            foreach (string T in Tables)
+                Wiki.Append(this.tableMarkup(T, Columns, SupressColumns, Scheme, Header, Semantic));
+            if (this.ColorCode && !String.IsNullOrEmpty(ColorTable))
+            {
+                Wiki.Append("\r\n== Color code ==\r\n" + this.tableStart());
+                Wiki.Append("|- style=\"background-color:" + ColorTranslator.ToHtml(this.BackColorTableHeader) + "\"\r\n| Key || Primary key\r\n");
+                if (Context) Wiki.Append("|-\r\n| Accessibility || Columns for the accessibility of the data\r\n");
+                if (Note) Wiki.Append("|-\r\n| Determination || Columns for the determination\r\n");
+                if (UsageNotes) Wiki.Append("|-\r\n| Usage notes || Notes on the usage of the columns\r\n");
+                Wiki.Append("|}\r\n");
+            }
+            return Wiki.ToString();
         }
 
+        /// <summary>
+        /// The following semantic documentations describe their properties, named with the prefix, and mark the primary keys
+        /// </summary>
         public void CreatePropertyDescription(string Prefix, string Scheme, bool Underline, bool Italic)
         {
-            throw new NotImplementedException();
+            this._PropertyDescription = true;
+            this._PropertyPrefix = Prefix.Length > 0 ? Prefix : Scheme;
+            this._KeyUnderline = Underline;
+            this._KeyItalic = Italic;
+        }
+
+        private string tableStart()
+        {
+            return "{| class=\"wikitable\" border=\"" + this.Border + "\" cellpadding=\"" + this.CellPadding
+                + "\" style=\"background-color:" + ColorTranslator.ToHtml(this.BackColorTable) + "; border-color:" + ColorTranslator.ToHtml(this.ColorTableLine) + "\"\r\n";
+        }
+
+        private string tableMarkup(string Table, string Columns, string SupressColumns, string Scheme, bool Header, bool Semantic)
+        {
+            string Schema = this.SchemaName ?? "dbo";
+            string Heading = new string('=', Math.Max(1, (int)this.TableHeaderWeight));
+            StringBuilder Wiki = new StringBuilder();
+            if (Header)
+                Wiki.Append(Heading + " " + Table + " " + Heading + "\r\n");
+            string Prefix = this._PropertyDescription ? this._PropertyPrefix : Scheme;
+            if (Semantic)
+                Wiki.Append("== Semantic Mediawiki description ==\r\n[[Category:" + Scheme + "]]\r\n[[" + Prefix + "Table::" + Table + "]]\r\n");
+            Wiki.Append(DiversityWorkbench.Forms.FormFunctions.descriptionOf(Table, Schema, this.Language) + "\r\n");
+            DataTable dtColumns = DiversityWorkbench.Forms.FormFunctions.columnsOf(Schema, Table);
+            if (dtColumns.Rows.Count == 0)
+                return Wiki.ToString();
+            List<string> Keys = DiversityWorkbench.Forms.FormFunctions.primaryKeyOf(Schema, Table);
+            List<string> Required = new List<string>();
+            Wiki.Append(this.tableStart() + "|- style=\"background-color:" + ColorTranslator.ToHtml(this.BackColor) + "\"\r\n! Column !! Type !! Description\r\n");
+            foreach (DataRow R in dtColumns.Rows)
+            {
+                string Column = R["COLUMN_NAME"].ToString();
+                if (Columns != null && Array.IndexOf(Columns.Split('|'), Column) == -1)
+                    continue;
+                bool Suppressed = false;
+                foreach (string Start in (SupressColumns ?? "").Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+                    Suppressed = Suppressed || Column.StartsWith(Start);
+                if (Suppressed)
+                    continue;
+                if (R["IS_NULLABLE"].ToString() == "NO")
+                    Required.Add(Column);
+                string Name = Column;
+                string Description = DiversityWorkbench.Forms.FormFunctions.descriptionOf(Table + "." + Column, Schema, this.Language);
+                if (Keys.Contains(Column))
+                {
+                    if (Semantic ? this._KeyUnderline : this.PrimaryKeyUnderlined)
+                        Name = "<u>" + Name + "</u>";
+                    if (Semantic ? this._KeyItalic : this.PrimaryKeyBold)
+                        Name = Semantic ? "''" + Name + "''" : "'''" + Name + "'''";
+                    Wiki.Append("|- style=\"background-color:" + ColorTranslator.ToHtml(this.BackColorTableHeader) + "\"\r\n");
+                }
+                else
+                    Wiki.Append("|-\r\n");
+                if (Semantic)
+                    Wiki.Append("| [[" + Prefix + "Column::" + Table + "." + Column + "|" + Name + "]] || [[" + Prefix + "DataType::" + R["DATA_TYPE"] + "]] || [[" + Prefix + "Description::" + Description + "]]\r\n");
+                else
+                    Wiki.Append("| " + Name + " || " + R["DATA_TYPE"] + " || " + Description + "\r\n");
+            }
+            Wiki.Append("|}\r\n");
+            if (this.IncludeIndex)
+            {
+                List<string> Indices = new List<string>();
+                foreach (DataRow R in DiversityWorkbench.Data.Query.GetDataTable(DiversityWorkbench.Forms.FormFunctions.IndexQuery(Schema, Table), this._ConnectionString).Rows)
+                    Indices.Add(R["INDEX_NAME"] + " (" + R["COLUMN_NAME"] + ")");
+                Wiki.Append("'''Indices:''' " + String.Join(", ", Indices.ToArray()) + "\r\n\r\n");
+            }
+            if (this.IncludeConstraints)
+            {
+                List<string> Constraints = new List<string>();
+                foreach (DataRow R in DiversityWorkbench.Data.Query.GetDataTable("SELECT CONSTRAINT_NAME, CONSTRAINT_TYPE FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS WHERE TABLE_SCHEMA = '"
+                    + Schema.Replace("'", "''") + "' AND TABLE_NAME = '" + Table.Replace("'", "''") + "' ORDER BY CONSTRAINT_NAME", this._ConnectionString).Rows)
+                    Constraints.Add(R["CONSTRAINT_NAME"] + " (" + R["CONSTRAINT_TYPE"] + ")");
+                Wiki.Append("'''Constraints:''' " + String.Join(", ", Constraints.ToArray()) + "\r\n\r\n");
+            }
+            if (this.IncludeRequired)
+                Wiki.Append("'''Required:''' " + String.Join(", ", Required.ToArray()) + "\r\n\r\n");
+            if (this.IncludeRelations)
+            {
+                List<string> Relations = new List<string>();
+                foreach (DataRow R in DiversityWorkbench.Forms.FormFunctions.relationsOf(Schema, Table).Rows)
+                    Relations.Add(R["COLUMN_NAME"] + " &rarr; " + R["REFERENCED_TABLE"] + "." + R["REFERENCED_COLUMN"]);
+                Wiki.Append("'''Relations:''' " + String.Join(", ", Relations.ToArray()) + "\r\n\r\n");
+            }
+            if (Semantic && this._PropertyDescription)
+            {
+                Wiki.Append("=== Properties ===\r\n");
+                foreach (string Property in new string[] { "Table", "Column", "DataType", "Description" })
+                    Wiki.Append("* [[Property:" + Prefix + Property + "]]: [[Has type::" + (Property == "Description" ? "Text" : "Page") + "]]\r\n");
+            }
+            return Wiki.ToString();
         }
 
         #endregion

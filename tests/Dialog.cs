@@ -67,9 +67,18 @@ namespace DiversityWorkbench.Tests
             return typeof(DiversityWorkbench.Forms.FormDocumentation).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
         }
 
+        /// <summary>
+        /// Shows the tab of the button, then presses it
+        /// </summary>
         public static void Click(Form Form, string Button)
         {
-            Control<Button>(Form, Button).PerformClick();
+            Button Pressed = Control<Button>(Form, Button);
+            for (Control Parent = Pressed.Parent; Parent != null; Parent = Parent.Parent)
+            {
+                if (Parent is TabPage)
+                    ((TabControl)Parent.Parent).SelectedTab = (TabPage)Parent;
+            }
+            Pressed.PerformClick();
             Application.DoEvents();
         }
 
