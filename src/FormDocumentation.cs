@@ -4079,7 +4079,9 @@ namespace DiversityWorkbench.Forms
                 this.checkBoxXML_IncludeRelations.Checked,
                 this.checkBoxXML_IncludeNull.Checked, 
                 this.checkBoxXML_IncludePermissions.Checked);
-            this.webBrowser1.Navigate(X.OuterXml);
+            string File = DiversityWorkbench.Forms.FormFunctions.DocumentationFile("Documentation.xml");
+            X.Save(File);
+            this.webBrowser1.Navigate(File);
 
             this.DocumentationOnCreateDialogHtml(this, null);
         }

@@ -124,11 +124,11 @@ namespace DiversityWorkbench
             string Prefix = this._PropertyDescription ? this._PropertyPrefix : Scheme;
             if (Semantic)
                 Wiki.Append("== Semantic Mediawiki description ==\r\n[[Category:" + Scheme + "]]\r\n[[" + Prefix + "Table::" + Table + "]]\r\n");
-            Wiki.Append(DiversityWorkbench.Forms.FormFunctions.descriptionOf(Table, Schema, this.Language) + "\r\n");
-            DataTable dtColumns = DiversityWorkbench.Forms.FormFunctions.columnsOf(Schema, Table);
+            Wiki.Append(DiversityWorkbench.Forms.FormFunctions.descriptionOf(this._ConnectionString, Table, Schema, this.Language) + "\r\n");
+            DataTable dtColumns = DiversityWorkbench.Forms.FormFunctions.columnsOf(this._ConnectionString, Schema, Table);
             if (dtColumns.Rows.Count == 0)
                 return Wiki.ToString();
-            List<string> Keys = DiversityWorkbench.Forms.FormFunctions.primaryKeyOf(Schema, Table);
+            List<string> Keys = DiversityWorkbench.Forms.FormFunctions.primaryKeyOf(this._ConnectionString, Schema, Table);
             List<string> Required = new List<string>();
             Wiki.Append(this.tableStart() + "|- style=\"background-color:" + ColorTranslator.ToHtml(this.BackColor) + "\"\r\n! Column !! Type !! Description\r\n");
             foreach (DataRow R in dtColumns.Rows)
@@ -144,7 +144,7 @@ namespace DiversityWorkbench
                 if (R["IS_NULLABLE"].ToString() == "NO")
                     Required.Add(Column);
                 string Name = Column;
-                string Description = DiversityWorkbench.Forms.FormFunctions.descriptionOf(Table + "." + Column, Schema, this.Language);
+                string Description = DiversityWorkbench.Forms.FormFunctions.descriptionOf(this._ConnectionString, Table + "." + Column, Schema, this.Language);
                 if (Keys.Contains(Column))
                 {
                     if (Semantic ? this._KeyUnderline : this.PrimaryKeyUnderlined)
@@ -164,7 +164,7 @@ namespace DiversityWorkbench
             if (this.IncludeIndex)
             {
                 List<string> Indices = new List<string>();
-                foreach (DataRow R in DiversityWorkbench.Data.Query.GetDataTable(DiversityWorkbench.Forms.FormFunctions.IndexQuery(Schema, Table), this._ConnectionString).Rows)
+                foreach (DataRow R in DiversityWorkbench.Forms.FormFunctions.indexesOf(this._ConnectionString, Schema, Table).Rows)
                     Indices.Add(R["INDEX_NAME"] + " (" + R["COLUMN_NAME"] + ")");
                 Wiki.Append("'''Indices:''' " + String.Join(", ", Indices.ToArray()) + "\r\n\r\n");
             }
@@ -181,7 +181,7 @@ namespace DiversityWorkbench
             if (this.IncludeRelations)
             {
                 List<string> Relations = new List<string>();
-                foreach (DataRow R in DiversityWorkbench.Forms.FormFunctions.relationsOf(Schema, Table).Rows)
+                foreach (DataRow R in DiversityWorkbench.Forms.FormFunctions.relationsOf(this._ConnectionString, Schema, Table).Rows)
                     Relations.Add(R["COLUMN_NAME"] + " &rarr; " + R["REFERENCED_TABLE"] + "." + R["REFERENCED_COLUMN"]);
                 Wiki.Append("'''Relations:''' " + String.Join(", ", Relations.ToArray()) + "\r\n\r\n");
             }
