@@ -1728,6 +1728,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxDocuContentContextLanguage.Name = "comboBoxDocuContentContextLanguage";
             this.comboBoxDocuContentContextLanguage.Size = new System.Drawing.Size(131, 21);
             this.comboBoxDocuContentContextLanguage.TabIndex = 11;
+            this.comboBoxDocuContentContextLanguage.SelectedIndexChanged += new System.EventHandler(this.comboBoxDocuContentContextLanguage_SelectedIndexChanged);
             // 
             // labelDocuContentContextLanguage
             // 
@@ -1779,6 +1780,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxDocuContent1.Name = "comboBoxDocuContent1";
             this.comboBoxDocuContent1.Size = new System.Drawing.Size(135, 21);
             this.comboBoxDocuContent1.TabIndex = 0;
+            this.comboBoxDocuContent1.TextChanged += new System.EventHandler(this.comboBoxDocuContent_TextChanged);
             // 
             // comboBoxDocuContent2
             // 
@@ -1788,6 +1790,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxDocuContent2.Name = "comboBoxDocuContent2";
             this.comboBoxDocuContent2.Size = new System.Drawing.Size(135, 21);
             this.comboBoxDocuContent2.TabIndex = 1;
+            this.comboBoxDocuContent2.TextChanged += new System.EventHandler(this.comboBoxDocuContent_TextChanged);
             // 
             // comboBoxDocuContent3
             // 
@@ -1797,6 +1800,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxDocuContent3.Name = "comboBoxDocuContent3";
             this.comboBoxDocuContent3.Size = new System.Drawing.Size(135, 21);
             this.comboBoxDocuContent3.TabIndex = 2;
+            this.comboBoxDocuContent3.TextChanged += new System.EventHandler(this.comboBoxDocuContent_TextChanged);
             // 
             // comboBoxDocuContent4
             // 
@@ -1806,6 +1810,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxDocuContent4.Name = "comboBoxDocuContent4";
             this.comboBoxDocuContent4.Size = new System.Drawing.Size(135, 21);
             this.comboBoxDocuContent4.TabIndex = 3;
+            this.comboBoxDocuContent4.TextChanged += new System.EventHandler(this.comboBoxDocuContent_TextChanged);
             // 
             // comboBoxDocuContent5
             // 
@@ -1815,6 +1820,7 @@ namespace DiversityWorkbench.Forms
             this.comboBoxDocuContent5.Name = "comboBoxDocuContent5";
             this.comboBoxDocuContent5.Size = new System.Drawing.Size(138, 21);
             this.comboBoxDocuContent5.TabIndex = 4;
+            this.comboBoxDocuContent5.TextChanged += new System.EventHandler(this.comboBoxDocuContent_TextChanged);
             // 
             // buttonDocuContentGetColumns
             // 
@@ -1828,6 +1834,7 @@ namespace DiversityWorkbench.Forms
             this.buttonDocuContentGetColumns.Text = "Get columns";
             this.buttonDocuContentGetColumns.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.buttonDocuContentGetColumns.UseVisualStyleBackColor = true;
+            this.buttonDocuContentGetColumns.Click += new System.EventHandler(this.buttonDocuContentGetColumns_Click);
             // 
             // labelDocuContentColumns
             // 
@@ -1911,6 +1918,7 @@ namespace DiversityWorkbench.Forms
             this.buttonCreateDocuContent.TabIndex = 0;
             this.buttonCreateDocuContent.Text = "Create docu";
             this.buttonCreateDocuContent.UseVisualStyleBackColor = true;
+            this.buttonCreateDocuContent.Click += new System.EventHandler(this.buttonCreateDocuContent_Click);
             // 
             // tabPageSMWiki
             // 
@@ -2705,6 +2713,7 @@ namespace DiversityWorkbench.Forms
             this.getSchemaList();
             this.createLanguageComboBox(this.comboBoxHtmlLanguage);
             this.createLanguageComboBox(this.comboBoxMediaWikiContextLanguage);
+            this.createLanguageComboBox(this.comboBoxDocuContentContextLanguage);
         }
 
         #endregion

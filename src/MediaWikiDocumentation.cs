@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
+using System.Net;
 using System.Text;
 
 namespace DiversityWorkbench
@@ -198,16 +200,98 @@ namespace DiversityWorkbench
 
         #region Content
 
+        /// <summary>
+        /// The file of the content documentation
+        /// </summary>
         public string URI { get; private set; }
 
+        /// <summary>
+        /// Writes the rows of the table named by the first column of SourceTables, with the columns named by the others
+        /// (all if none), as HTML into the file URI
+        /// </summary>
+        /// <param name="RestrictionColumn">the column that must hold the restriction value</param>
+        /// <param name="RestrictionValue">the value of the restriction column</param>
+        /// <param name="Order">the column the rows are ordered by</param>
+        /// <param name="ColorTables">the table of the color code, shown when ColorCode is set</param>
+        /// <param name="IncludeIndex">if an index of the rows precedes the table</param>
         public void creteHTMLDocumentation(string RestrictionColumn, string RestrictionValue, string Order, DataTable ColorTables, bool IncludeIndex)
         {
-            throw new NotImplementedException();
+            string Schema = this.SchemaName ?? "dbo";
+            StringBuilder Html = new StringBuilder(DiversityWorkbench.Forms.FormFunctions.HeaderHTMLTitle() + DiversityWorkbench.Forms.FormFunctions.HTMLHeaderStyle() + "<body>\r\n");
+            List<string> Existing = this.contentColumns();
+            if (Existing.Count > 0)
+            {
+                string Table = this.SourceTables.Columns[0].ColumnName;
+                List<string> Shown = new List<string>();
+                for (int i = 1; i < this.SourceTables.Columns.Count; i++)
+                {
+                    if (Existing.Contains(this.SourceTables.Columns[i].ColumnName))
+                        Shown.Add(this.SourceTables.Columns[i].ColumnName);
+                }
+                if (Shown.Count == 0)
+                    Shown = Existing;
+                string SQL = "SELECT [" + String.Join("], [", Shown.ToArray()) + "] FROM [" + Schema + "].[" + Table + "]";
+                if (Existing.Contains(RestrictionColumn) && RestrictionValue.Length > 0)
+                    SQL += " WHERE [" + RestrictionColumn + "] = '" + RestrictionValue.Replace("'", "''") + "'";
+                if (Existing.Contains(Order))
+                    SQL += " ORDER BY [" + Order + "]";
+                DataTable Rows = DiversityWorkbench.Data.Query.GetDataTable(SQL, this._ConnectionString);
+                Html.Append("<h2>" + Table + "</h2>\r\n<p>" + WebUtility.HtmlEncode(DiversityWorkbench.Forms.FormFunctions.descriptionOf(this._ConnectionString, Table, Schema, this.Language)) + "</p>\r\n");
+                if (IncludeIndex)
+                {
+                    Html.Append("<ul>\r\n");
+                    for (int i = 0; i < Rows.Rows.Count; i++)
+                        Html.Append("<li><a href=\"#row" + i + "\">" + WebUtility.HtmlEncode(Rows.Rows[i][0].ToString()) + "</a></li>\r\n");
+                    Html.Append("</ul>\r\n");
+                }
+                Html.Append("<table border=\"1\">\r\n<tr>");
+                foreach (string Column in Shown)
+                    Html.Append("<th title=\"" + WebUtility.HtmlEncode(DiversityWorkbench.Forms.FormFunctions.descriptionOf(this._ConnectionString, Table + "." + Column, Schema, this.Language)) + "\">" + Column + "</th>");
+                Html.Append("</tr>\r\n");
+                for (int i = 0; i < Rows.Rows.Count; i++)
+                {
+                    Html.Append("<tr id=\"row" + i + "\">");
+                    foreach (object Value in Rows.Rows[i].ItemArray)
+                        Html.Append("<td>" + WebUtility.HtmlEncode(Value.ToString()) + "</td>");
+                    Html.Append("</tr>\r\n");
+                }
+                Html.Append("</table>\r\n");
+            }
+            if (this.ColorCode && ColorTables != null)
+            {
+                Html.Append("<h2>Color code</h2>\r\n<table border=\"1\">\r\n");
+                foreach (DataRow R in ColorTables.Rows)
+                    Html.Append("<tr><td style=\"background-color: " + R["Color"] + "\">" + R["Color"] + "</td><td>" + R["Meaning"] + "</td></tr>\r\n");
+                Html.Append("</table>\r\n");
+            }
+            Html.Append("</body></html>");
+            this.URI = DiversityWorkbench.Forms.FormFunctions.DocumentationFile("DocumentationContent.html");
+            File.WriteAllText(this.URI, Html.ToString(), Encoding.UTF8);
         }
 
+        /// <summary>
+        /// The columns of the table named by the first column of SourceTables, for the restriction and the order
+        /// </summary>
         public void createColumnsRestrictioOrder(ref List<string> Restrictions, ref List<string> Orders)
         {
-            throw new NotImplementedException();
+            foreach (string Column in this.contentColumns())
+            {
+                Restrictions.Add(Column);
+                Orders.Add(Column);
+            }
+        }
+
+        /// <summary>
+        /// The columns of the table named by the first column of SourceTables, none if there is no such table
+        /// </summary>
+        private List<string> contentColumns()
+        {
+            List<string> Columns = new List<string>();
+            if (this.SourceTables == null || this.SourceTables.Columns.Count == 0)
+                return Columns;
+            foreach (DataRow R in DiversityWorkbench.Forms.FormFunctions.columnsOf(this._ConnectionString, this.SchemaName ?? "dbo", this.SourceTables.Columns[0].ColumnName).Rows)
+                Columns.Add(R["COLUMN_NAME"].ToString());
+            return Columns;
         }
 
         #endregion
