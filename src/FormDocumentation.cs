@@ -4108,7 +4108,7 @@ namespace DiversityWorkbench.Forms
             if(Folder[Folder.Length -1] != Path.DirectorySeparatorChar)
                 Folder += Path.DirectorySeparatorChar;
 
-            string HTMLFile = this.labelChmFolder.Text;
+            string HTMLFile = this.labelChmFolder.Text = Folder;
 
             HtmlHelpGeneration.GenerateHH1ContentsFile(HTMLFile, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
 
@@ -4128,7 +4128,7 @@ namespace DiversityWorkbench.Forms
             if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
                 Folder += Path.DirectorySeparatorChar;
 
-            string HTMLFile = this.labelChmFolder.Text;
+            string HTMLFile = this.labelChmFolder.Text = Folder;
             HtmlHelpGeneration.GenerateHH2IndexFile(HTMLFile, HhcFile, KeywordFile, this.textBoxChmFont.Text);
 
             if(File.Exists(KeywordFile))
@@ -4150,7 +4150,7 @@ namespace DiversityWorkbench.Forms
                 string Folder = Path.GetDirectoryName(HhcFile);
                 if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
                     Folder += Path.DirectorySeparatorChar;
-                string HTMLFile = this.labelChmFolder.Text;
+                string HTMLFile = this.labelChmFolder.Text = Folder;
                 HtmlHelpGeneration.GenerateHH1ContentsFile(HTMLFile, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
                 if (File.Exists(IndexFile))
                 {
