@@ -3177,29 +3177,14 @@ namespace DiversityWorkbench.Forms
 
         private void comboBoxContext_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (this.comboBoxContext.Text)
+            string Context = this.comboBoxContext.Text;
+            if (Context == "ColorCode" || Context == "WorkingToptic" || Context == "Plain")
             {
-                case "ColorCode":
-                    this.checkBoxHtmlIncludeAccessibility.Checked = true;
-                    this.checkBoxHtmlIncludeDetermination.Checked = true;
-                    this.checkBoxIncludeUsageNotes.Checked = true;
-                    this.checkBoxIncludeUsageVisibility.Checked = true;
-                    this.checkBoxHtmlIncludeTableColorCode.Checked = true;
-                    break;
-                case "WorkingToptic":
-                    this.checkBoxHtmlIncludeAccessibility.Checked = false;
-                    this.checkBoxHtmlIncludeDetermination.Checked = false;
-                    this.checkBoxIncludeUsageNotes.Checked = true;
-                    this.checkBoxIncludeUsageVisibility.Checked = false;
-                    this.checkBoxHtmlIncludeTableColorCode.Checked = true;
-                    break;
-                case "Plain":
-                    this.checkBoxHtmlIncludeAccessibility.Checked = false;
-                    this.checkBoxHtmlIncludeDetermination.Checked = false;
-                    this.checkBoxIncludeUsageNotes.Checked = false;
-                    this.checkBoxIncludeUsageVisibility.Checked = false;
-                    this.checkBoxHtmlIncludeTableColorCode.Checked = false;
-                    break;
+                this.checkBoxHtmlIncludeAccessibility.Checked = Context == "ColorCode";
+                this.checkBoxHtmlIncludeDetermination.Checked = Context == "ColorCode";
+                this.checkBoxIncludeUsageNotes.Checked = Context != "Plain";
+                this.checkBoxIncludeUsageVisibility.Checked = Context == "ColorCode";
+                this.checkBoxHtmlIncludeTableColorCode.Checked = Context != "Plain";
             }
 
             if (this.tabControlDocu.SelectedTab == this.tabPageHtml)
