@@ -83,6 +83,26 @@ namespace DiversityWorkbench.Tests
         }
 
         /// <summary>
+        /// Ticks "Tables" anew, which sets all five types (or none)
+        /// </summary>
+        public static void IncludeTables(Form Form, bool Include)
+        {
+            CheckBox Tables = Control<CheckBox>(Form, "checkBoxIncludeTables");
+            Tables.Checked = !Include;
+            Tables.Checked = Include;
+        }
+
+        /// <summary>
+        /// Chooses the schema as the user does
+        /// </summary>
+        public static void ChooseSchema(Form Form, string Name)
+        {
+            ComboBox Schema = Control<ComboBox>(Form, "comboBoxSchema");
+            Schema.SelectedItem = Name;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Schema, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
         /// The listed objects with their check state
         /// </summary>
         public static Dictionary<string, bool> Listed(Form Form)

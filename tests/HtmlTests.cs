@@ -14,9 +14,7 @@ namespace DiversityWorkbench.Tests
         /// </summary>
         internal static void CheckOnly(Form Form, params string[] Names)
         {
-            CheckBox Tables = Dialog.Control<CheckBox>(Form, "checkBoxIncludeTables");
-            Tables.Checked = false;
-            Tables.Checked = true;
+            Dialog.IncludeTables(Form, true);
             Dialog.Click(Form, "buttonDocuFillTable");
             CheckedListBox List = Dialog.Control<CheckedListBox>(Form, "checkedListBoxDocuTables");
             for (int i = 0; i < List.Items.Count; i++)

@@ -64,11 +64,8 @@ namespace DiversityWorkbench.Tests
         {
             using (Form Form = Dialog.Open())
             {
-                Dialog.Control<CheckBox>(Form, "checkBoxIncludeTables").Checked = false;
-                Dialog.Control<CheckBox>(Form, "checkBoxIncludeTables").Checked = true;
-                ComboBox Schema = Dialog.Control<ComboBox>(Form, "comboBoxSchema");
-                Schema.SelectedItem = "Media";
-                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Schema, new object[] { EventArgs.Empty });
+                Dialog.IncludeTables(Form, true);
+                Dialog.ChooseSchema(Form, "Media");
                 Dialog.Control<NumericUpDown>(Form, "numericUpDownMediaWikiTableHeaederWeight").Value = 3;
                 Dialog.Click(Form, "buttonDocuMediaWikiCreate");
                 Assert.Contains("=== Image ===\r\n", Dialog.Control<TextBox>(Form, "textBoxMediaWiki").Text);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,33 +7,24 @@ namespace DiversityWorkbench.Tests
 {
     public class ObjectListTests
     {
-        private static void IncludeTables(Form Form, bool Include)
-        {
-            CheckBox Tables = Dialog.Control<CheckBox>(Form, "checkBoxIncludeTables");
-            Tables.Checked = !Include;
-            Tables.Checked = Include;
-        }
-
         [Fact]
         public void ListObjectsListsTheIncludedTypesOfTheChosenSchemaChecked()
         {
             using (Form Form = Dialog.Open())
             {
-                IncludeTables(Form, true);
+                Dialog.IncludeTables(Form, true);
                 Dialog.Click(Form, "buttonDocuFillTable");
                 Assert.DoesNotContain("Error", Dialog.Control<Label>(Form, "labelDocuTables").Text);
                 Assert.Equal(new Dictionary<string, bool> {
                     { "Agent", true }, { "Collection", true }, { "CollectionSpecimen", true }, { "CollectionSpecimenCount", true },
                     { "CollectionSpecimen_List", true }, { "trgInsCollectionSpecimen", true } }, Dialog.Listed(Form));
 
-                IncludeTables(Form, false);
+                Dialog.IncludeTables(Form, false);
                 Dialog.Click(Form, "buttonDocuFillTable");
                 Assert.Empty(Dialog.Listed(Form));
 
-                IncludeTables(Form, true);
-                ComboBox Schema = Dialog.Control<ComboBox>(Form, "comboBoxSchema");
-                Schema.SelectedItem = "Media";
-                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Schema, new object[] { EventArgs.Empty });
+                Dialog.IncludeTables(Form, true);
+                Dialog.ChooseSchema(Form, "Media");
                 Assert.Equal(new Dictionary<string, bool> { { "Image", true } }, Dialog.Listed(Form));
             }
         }
@@ -44,7 +34,7 @@ namespace DiversityWorkbench.Tests
         {
             using (Form Form = Dialog.Open())
             {
-                IncludeTables(Form, false);
+                Dialog.IncludeTables(Form, false);
                 Dialog.Control<CheckBox>(Form, "checkBoxIncludeTrigger").Checked = true;
                 Dialog.Click(Form, "buttonDocuFillTable");
                 Assert.Contains("trgInsCollectionSpecimen", Dialog.Listed(Form).Keys);
@@ -57,7 +47,7 @@ namespace DiversityWorkbench.Tests
         {
             using (Form Form = Dialog.Open())
             {
-                IncludeTables(Form, true);
+                Dialog.IncludeTables(Form, true);
                 Dialog.Click(Form, "buttonDocuFillTable");
                 Dialog.Control<CheckBox>(Form, "checkBoxDocuTableListNone").Checked = true;
                 CheckedListBox List = Dialog.Control<CheckedListBox>(Form, "checkedListBoxDocuTables");
@@ -97,7 +87,7 @@ namespace DiversityWorkbench.Tests
             {
                 using (Form Form = Dialog.Open())
                 {
-                    IncludeTables(Form, true);
+                    Dialog.IncludeTables(Form, true);
                     Dialog.Click(Form, "buttonDocuFillTable");
                     Assert.DoesNotContain("CollectionLoan", Dialog.Listed(Form).Keys);
                     Dialog.Click(Form, "buttonRequeryEntity");
