@@ -687,6 +687,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeViews.TabIndex = 1;
             this.checkBoxIncludeViews.Text = "Views";
             this.checkBoxIncludeViews.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeViews.CheckedChanged += new System.EventHandler(this.checkBoxIncludeViews_CheckedChanged);
             // 
             // checkBoxIncludeRoles
             // 
@@ -697,6 +698,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeRoles.TabIndex = 3;
             this.checkBoxIncludeRoles.Text = "Roles";
             this.checkBoxIncludeRoles.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeRoles.CheckedChanged += new System.EventHandler(this.checkBoxIncludeRoles_CheckedChanged);
             // 
             // checkBoxIncludeFunctions
             // 
@@ -707,6 +709,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeFunctions.TabIndex = 2;
             this.checkBoxIncludeFunctions.Text = "Functions and procedures";
             this.checkBoxIncludeFunctions.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeFunctions.CheckedChanged += new System.EventHandler(this.checkBoxIncludeFunctions_CheckedChanged);
             // 
             // checkBoxInlcudeAlloLookuptables
             // 
@@ -3307,6 +3310,30 @@ namespace DiversityWorkbench.Forms
             }
         }
 
+        private void checkBoxIncludeViews_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this._IncludingAll == true)
+            {
+                this.IncludeViews = (sender as CheckBox).Checked;
+            }
+        }
+
+        private void checkBoxIncludeRoles_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this._IncludingAll == true)
+            {
+                this.IncludeRoles = (sender as CheckBox).Checked;
+            }
+        }
+
+        private void checkBoxIncludeFunctions_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this._IncludingAll == true)
+            {
+                this.IncludeFunctions = (sender as CheckBox).Checked;
+            }
+        }
+
         #endregion
 
         #region Check Stats
@@ -3355,7 +3382,7 @@ namespace DiversityWorkbench.Forms
                 S = this._DataTableSortOrder;
             else if (this.comboBoxDocuContentOrder.SelectedItem != null)
             {
-                string Sort = "";
+                string Sort = "Name";
                 if (this.checkBoxInlcudeAlloLookuptables.Checked)
                     Sort = this.comboBoxDocuContentOrder.SelectedItem.ToString().Replace("TableName", "Name").Replace("Table", "Object");
                 if (this.checkBoxIncludeAllDependentTabes.Checked)
@@ -3387,11 +3414,11 @@ namespace DiversityWorkbench.Forms
                 }
                 if (this.IncludeFunctions)
                 {
-                    if (this.IncludeTrigger || this.IncludeTables || this.IncludeViews)
+                    if (this.IncludeTrigger || this.IncludeTables)
                         FilterTable += "'F', ";
                     else
                         FilterTable = "E.Option IN ('F', ";
-                    if (this.IncludeTrigger || this.IncludeTables || this.IncludeViews)
+                    if (this.IncludeTrigger || this.IncludeTables)
                         FilterTable += "'F', ";
                     else
                         FilterTable = "E.Option IN ('F', ";
@@ -3402,15 +3429,15 @@ namespace DiversityWorkbench.Forms
                 }
                 if (this.IncludeRoles)
                 {
-                    if (this.IncludeTrigger || this.IncludeTables || this.IncludeViews)
+                    if (this.IncludeTrigger || this.IncludeTables || this.IncludeFunctions)
                         FilterTable += this.IncludeViews ? "'RO', " : "'RO')";
                     else
-                        FilterTable = "E.Option IN (";
+                        FilterTable = "E.Option IN (" + (this.IncludeViews ? "'RO', " : "'RO')");
                     FilterRole = "RO";
                 }
                 if (this.IncludeViews)
                 {
-                    if (this.IncludeTrigger || this.IncludeTables || this.IncludeFunctions)
+                    if (this.IncludeTrigger || this.IncludeTables || this.IncludeFunctions || this.IncludeRoles)
                         FilterTable += "'V')";
                     else
                         FilterTable = "E.Option IN ('V')";

@@ -30,15 +30,48 @@ namespace DiversityWorkbench.Tests
         }
 
         [Fact]
-        public void TriggerAloneListsTriggersBesideTablesAndViews()
+        public void EachCombinationOfTheIncludedTypesListsExactlyTheirObjects()
+        {
+            string[] Boxes = { "Tables", "Trigger", "Views", "Roles", "Functions" };
+            string[] Objects = { "Agent, Collection, CollectionSpecimen", "trgInsCollectionSpecimen", "CollectionSpecimen_List", "", "CollectionSpecimenCount" };
+            using (Form Form = Dialog.Open())
+            {
+                for (int Combination = 0; Combination < 32; Combination++)
+                {
+                    List<string> Expected = new List<string>();
+                    for (int i = 0; i < 5; i++)
+                    {
+                        bool Ticked = (Combination & (1 << i)) != 0;
+                        if (i == 0)
+                            Dialog.IncludeTables(Form, Ticked);
+                        else
+                            Dialog.Control<CheckBox>(Form, "checkBoxInclude" + Boxes[i]).Checked = Ticked;
+                        if (Ticked && Objects[i].Length > 0)
+                            Expected.AddRange(Objects[i].Split(new string[] { ", " }, StringSplitOptions.None));
+                    }
+                    Expected.Sort(StringComparer.Ordinal);
+                    Dialog.Click(Form, "buttonDocuFillTable");
+                    List<string> Listed = new List<string>(Dialog.Listed(Form).Keys);
+                    Listed.Sort(StringComparer.Ordinal);
+                    Assert.Equal(Combination + ": " + string.Join(", ", Expected), Combination + ": " + string.Join(", ", Listed)
+                        + Dialog.Control<Label>(Form, "labelDocuTables").Text.Replace("\r\n", " "));
+                }
+            }
+        }
+
+        [Fact]
+        public void ListObjectsAfterAContentOrderWithoutLookupOrDependentTablesListsAsBefore()
         {
             using (Form Form = Dialog.Open())
             {
-                Dialog.IncludeTables(Form, false);
-                Dialog.Control<CheckBox>(Form, "checkBoxIncludeTrigger").Checked = true;
+                Dialog.Control<ComboBox>(Form, "comboBoxDocuContent1").Text = "Collection";
+                Dialog.Click(Form, "buttonDocuContentGetColumns");
+                Dialog.Control<ComboBox>(Form, "comboBoxDocuContentOrder").SelectedItem = "CollectionName";
+                Dialog.IncludeTables(Form, true);
                 Dialog.Click(Form, "buttonDocuFillTable");
-                Assert.Contains("trgInsCollectionSpecimen", Dialog.Listed(Form).Keys);
-                Assert.DoesNotContain("CollectionSpecimenCount", Dialog.Listed(Form).Keys);
+                Assert.DoesNotContain("Error", Dialog.Control<Label>(Form, "labelDocuTables").Text);
+                Assert.Equal(new string[] { "Agent", "Collection", "CollectionSpecimen", "CollectionSpecimenCount", "CollectionSpecimen_List", "trgInsCollectionSpecimen" },
+                    new List<string>(Dialog.Listed(Form).Keys).ToArray());
             }
         }
 
