@@ -1,5 +1,5 @@
 -- Example database of the FormDocumentation example and the tests, for the SQL Server stand-in (stubs/):
--- schemas dbo and Media with tables, primary and foreign keys, a view, a trigger, a function, their rows in
+-- schemas dbo and Media with tables, primary and foreign keys, a view, a trigger, a function, a role, their rows in
 -- DiversityWorkbench.Entity and descriptions in English and German. Load it after src/Sql/HelpTables.sql.
 DROP DATABASE IF EXISTS Media;
 DROP VIEW IF EXISTS dbo.CollectionSpecimen_List;
@@ -57,6 +57,7 @@ INSERT INTO DiversityWorkbench.Entity (Name, SchemaName, [Option], Linked) VALUE
     ('CollectionSpecimen_List', 'dbo', 'V', NULL),
     ('trgInsCollectionSpecimen', 'dbo', 'TR', NULL),
     ('CollectionSpecimenCount', 'dbo', 'FN', NULL),
+    ('DiversityWorkbenchRoleEditor', 'dbo', 'RO', NULL),
     ('Image', 'Media', 'U', NULL),
     ('Image.URI', 'Media', NULL, NULL);
 INSERT INTO DiversityWorkbench.Description (Name, SchemaName, [Language], Description) VALUES
@@ -77,6 +78,7 @@ INSERT INTO DiversityWorkbench.Description (Name, SchemaName, [Language], Descri
     ('CollectionSpecimen_List', 'dbo', 'en', 'Specimens with the name of their collection'),
     ('trgInsCollectionSpecimen', 'dbo', 'en', 'Sets the time of the last change'),
     ('CollectionSpecimenCount', 'dbo', 'en', 'Number of specimens in a collection'),
+    ('DiversityWorkbenchRoleEditor', 'dbo', 'en', 'Editors, who may change the collections and their specimens'),
     ('Image', 'Media', 'en', 'Images of specimens'),
     ('Image', 'Media', 'de', 'Bilder von Belegen'),
     ('Image.URI', 'Media', 'en', 'Address of the image');

@@ -917,6 +917,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxHtmlIncludeAccessibility.TabIndex = 21;
             this.checkBoxHtmlIncludeAccessibility.Text = "Accessibility";
             this.checkBoxHtmlIncludeAccessibility.UseVisualStyleBackColor = true;
+            this.checkBoxHtmlIncludeAccessibility.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // checkBoxHtmlIncludeDetermination
             // 
@@ -929,6 +930,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxHtmlIncludeDetermination.TabIndex = 22;
             this.checkBoxHtmlIncludeDetermination.Text = "Determination";
             this.checkBoxHtmlIncludeDetermination.UseVisualStyleBackColor = true;
+            this.checkBoxHtmlIncludeDetermination.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // checkBoxHtmlContext
             // 
@@ -954,6 +956,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxHtmlIncludeTableColorCode.TabIndex = 24;
             this.checkBoxHtmlIncludeTableColorCode.Text = "Incl. tab. for color code";
             this.checkBoxHtmlIncludeTableColorCode.UseVisualStyleBackColor = true;
+            this.checkBoxHtmlIncludeTableColorCode.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // userControlColorSettings
             // 
@@ -1010,6 +1013,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeDataType.TabIndex = 16;
             this.checkBoxIncludeDataType.Text = "Data type";
             this.checkBoxIncludeDataType.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeDataType.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // checkBoxIncludeSize
             // 
@@ -1022,6 +1026,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeSize.TabIndex = 17;
             this.checkBoxIncludeSize.Text = "Size";
             this.checkBoxIncludeSize.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeSize.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // checkBoxIncludeDefinition
             // 
@@ -1032,6 +1037,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeDefinition.TabIndex = 14;
             this.checkBoxIncludeDefinition.Text = "Definition";
             this.checkBoxIncludeDefinition.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeDefinition.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // checkBoxIncludeDescription
             // 
@@ -1044,6 +1050,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeDescription.TabIndex = 13;
             this.checkBoxIncludeDescription.Text = "Include description";
             this.checkBoxIncludeDescription.UseVisualStyleBackColor = true;
+            this.checkBoxIncludeDescription.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // checkBoxExcludeSystemObjects
             // 
@@ -1056,6 +1063,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxExcludeSystemObjects.TabIndex = 12;
             this.checkBoxExcludeSystemObjects.Text = "Permissions: Include _Enum, _log, exclude system objects ";
             this.checkBoxExcludeSystemObjects.UseVisualStyleBackColor = true;
+            this.checkBoxExcludeSystemObjects.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // checkBoxIncludeNullable
             // 
@@ -1116,6 +1124,7 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIndex.TabIndex = 1;
             this.checkBoxIndex.Text = "Include index for objects";
             this.checkBoxIndex.UseVisualStyleBackColor = true;
+            this.checkBoxIndex.CheckedChanged += new System.EventHandler(this.UserDokumentationAttributeChanged);
             // 
             // buttonDocuHtmlCreate
             // 
@@ -1958,12 +1967,13 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelSMWiki.Controls.Add(this.radioButtonSMWikiUnderline, 5, 1);
             this.tableLayoutPanelSMWiki.Controls.Add(this.radioButtonSMWikiItalic, 6, 1);
             this.tableLayoutPanelSMWiki.Controls.Add(this.labelSMWikiKeys, 3, 1);
-            this.tableLayoutPanelSMWiki.Controls.Add(this.checkBoxCreatePropertyDescription, 5, 2);
+            this.tableLayoutPanelSMWiki.Controls.Add(this.checkBoxCreatePropertyDescription, 1, 4);
             this.tableLayoutPanelSMWiki.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelSMWiki.Location = new System.Drawing.Point(3, 3);
             this.tableLayoutPanelSMWiki.Name = "tableLayoutPanelSMWiki";
-            this.tableLayoutPanelSMWiki.RowCount = 4;
+            this.tableLayoutPanelSMWiki.RowCount = 5;
             this.tableLayoutPanelSMWiki.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanelSMWiki.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelSMWiki.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelSMWiki.RowStyles.Add(new System.Windows.Forms.RowStyle());
             this.tableLayoutPanelSMWiki.RowStyles.Add(new System.Windows.Forms.RowStyle());
@@ -1984,7 +1994,7 @@ namespace DiversityWorkbench.Forms
             // checkBoxCreatePropertyDescription
             // 
             this.checkBoxCreatePropertyDescription.AutoSize = true;
-            this.tableLayoutPanelSMWiki.SetColumnSpan(this.checkBoxCreatePropertyDescription, 2);
+            this.tableLayoutPanelSMWiki.SetColumnSpan(this.checkBoxCreatePropertyDescription, 3);
             this.checkBoxCreatePropertyDescription.Name = "checkBoxCreatePropertyDescription";
             this.checkBoxCreatePropertyDescription.Size = new System.Drawing.Size(130, 17);
             this.checkBoxCreatePropertyDescription.TabIndex = 32;
@@ -4027,6 +4037,7 @@ namespace DiversityWorkbench.Forms
             this._DocuMediaWiki.Language = this.comboBoxMediaWikiContextLanguage.Text;
 
             // CreatePropertyDescription
+            this._DocuMediaWiki.PropertyDescription = false;
             if(this.checkBoxCreatePropertyDescription.Checked)
                 this._DocuMediaWiki.CreatePropertyDescription(this.textBoxSMWikiPrefix.Text,
                 this.textBoxSMWikiScheme.Text,

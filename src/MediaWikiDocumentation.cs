@@ -48,11 +48,15 @@ namespace DiversityWorkbench
         public bool IncludeRequired { get; set; }
         public bool IncludeRelations { get; set; }
 
+        /// <summary>
+        /// If the semantic markup describes its properties and marks the primary keys, as set by CreatePropertyDescription
+        /// </summary>
+        public bool PropertyDescription { get; set; }
+
         #endregion
 
         #region MediaWiki
 
-        private bool _PropertyDescription;
         private string _PropertyPrefix;
         private bool _KeyUnderline;
         private bool _KeyItalic;
@@ -104,7 +108,7 @@ namespace DiversityWorkbench
         /// </summary>
         public void CreatePropertyDescription(string Prefix, string Scheme, bool Underline, bool Italic)
         {
-            this._PropertyDescription = true;
+            this.PropertyDescription = true;
             this._PropertyPrefix = Prefix.Length > 0 ? Prefix : Scheme;
             this._KeyUnderline = Underline;
             this._KeyItalic = Italic;
@@ -123,7 +127,7 @@ namespace DiversityWorkbench
             StringBuilder Wiki = new StringBuilder();
             if (Header)
                 Wiki.Append(Heading + " " + Table + " " + Heading + "\r\n");
-            string Prefix = this._PropertyDescription ? this._PropertyPrefix : Scheme;
+            string Prefix = this.PropertyDescription ? this._PropertyPrefix : Scheme;
             if (Semantic)
                 Wiki.Append("== Semantic Mediawiki description ==\r\n[[Category:" + Scheme + "]]\r\n[[" + Prefix + "Table::" + Table + "]]\r\n");
             Wiki.Append(DiversityWorkbench.Forms.FormFunctions.descriptionOf(this._ConnectionString, Table, Schema, this.Language) + "\r\n");
@@ -149,9 +153,9 @@ namespace DiversityWorkbench
                 string Description = DiversityWorkbench.Forms.FormFunctions.descriptionOf(this._ConnectionString, Table + "." + Column, Schema, this.Language);
                 if (Keys.Contains(Column))
                 {
-                    if (Semantic ? this._KeyUnderline : this.PrimaryKeyUnderlined)
+                    if (Semantic ? this.PropertyDescription && this._KeyUnderline : this.PrimaryKeyUnderlined)
                         Name = "<u>" + Name + "</u>";
-                    if (Semantic ? this._KeyItalic : this.PrimaryKeyBold)
+                    if (Semantic ? this.PropertyDescription && this._KeyItalic : this.PrimaryKeyBold)
                         Name = Semantic ? "''" + Name + "''" : "'''" + Name + "'''";
                     Wiki.Append("|- style=\"background-color:" + ColorTranslator.ToHtml(this.BackColorTableHeader) + "\"\r\n");
                 }
@@ -187,7 +191,7 @@ namespace DiversityWorkbench
                     Relations.Add(R["COLUMN_NAME"] + " &rarr; " + R["REFERENCED_TABLE"] + "." + R["REFERENCED_COLUMN"]);
                 Wiki.Append("'''Relations:''' " + String.Join(", ", Relations.ToArray()) + "\r\n\r\n");
             }
-            if (Semantic && this._PropertyDescription)
+            if (Semantic && this.PropertyDescription)
             {
                 Wiki.Append("=== Properties ===\r\n");
                 foreach (string Property in new string[] { "Table", "Column", "DataType", "Description" })

@@ -99,6 +99,48 @@ namespace DiversityWorkbench.Tests
         }
 
         [Fact]
+        public void DescriptionsWithoutAChosenLanguageAreInTheUsersLanguage()
+        {
+            DiversityWorkbench.Settings.LanguageCode = "en";
+            using (Form Form = Dialog.Open())
+            {
+                CheckOnly(Form, "Collection");
+                Assert.Contains("<p>Collections where specimens are kept</p>", CreateHtml(Form, new Dictionary<string, bool> { { "checkBoxIncludeDescription", true } }, ""));
+                Dialog.Click(Form, "buttonDocuMediaWikiCreate");
+                Assert.Contains("Collections where specimens are kept", Dialog.Control<TextBox>(Form, "textBoxMediaWiki").Text);
+                Dialog.Control<ComboBox>(Form, "comboBoxDocuContent1").Text = "Collection";
+                Dialog.Click(Form, "buttonCreateDocuContent");
+                Assert.Contains("<p>Collections where specimens are kept</p>", File.ReadAllText((string)Dialog.Field(Form, "_DocuContentSource")));
+            }
+        }
+
+        [Fact]
+        public void RolesAreDocumentedWithTheirDescriptionWhenTicked()
+        {
+            DiversityWorkbench.Settings.LanguageCode = "en";
+            using (Form Form = Dialog.Open())
+            {
+                CheckOnly(Form, "Agent");
+                string Role = "<h2 id=\"DiversityWorkbenchRoleEditor\">DiversityWorkbenchRoleEditor</h2>\r\n<p>Editors, who may change the collections and their specimens</p>";
+                Assert.Contains(Role, CreateHtml(Form, new Dictionary<string, bool> { { "checkBoxIncludeRoles", true }, { "checkBoxIncludeDescription", true } }, ""));
+                Assert.DoesNotContain("DiversityWorkbenchRoleEditor", CreateHtml(Form, new Dictionary<string, bool> { { "checkBoxIncludeRoles", false } }, ""));
+            }
+        }
+
+        [Fact]
+        public void TickingAnOptionMakesTheDocumentationAgain()
+        {
+            using (Form Form = Dialog.Open())
+            {
+                CheckOnly(Form, "Agent");
+                Dialog.Control<CheckBox>(Form, "checkBoxIndex").Checked = false;
+                Assert.DoesNotContain("<h2>Index</h2>", File.ReadAllText((string)Dialog.Field(Form, "_DocuHTML")));
+                Dialog.Control<CheckBox>(Form, "checkBoxIndex").Checked = true;
+                Assert.Contains("<h2>Index</h2>", File.ReadAllText((string)Dialog.Field(Form, "_DocuHTML")));
+            }
+        }
+
+        [Fact]
         public void OpenFolderHandsTheFolderOfTheDocumentationToTheOpener()
         {
             using (Form Form = Dialog.Open())

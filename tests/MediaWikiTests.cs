@@ -108,5 +108,31 @@ namespace DiversityWorkbench.Tests
                 Assert.DoesNotContain("=== Properties ===", Wiki);
             }
         }
+
+        [Fact]
+        public void PropertyDescriptionIsShownAndOffOnceUntickedOutsideDbo()
+        {
+            using (Form Form = Dialog.Open())
+            {
+                CheckBox Box = Dialog.Control<CheckBox>(Form, "checkBoxCreatePropertyDescription");
+                Dialog.Control<TabControl>(Form, "tabControlDocu").SelectedTab = (TabPage)Box.Parent.Parent;
+                Application.DoEvents();
+                Assert.True(Box.Parent.ClientRectangle.Contains(Box.Bounds));
+                foreach (Control Other in Box.Parent.Controls)
+                    Assert.True(Other == Box || !Other.Bounds.IntersectsWith(Box.Bounds), Other.Name);
+
+                Dialog.IncludeTables(Form, true);
+                Dialog.ChooseSchema(Form, "Media");
+                Dialog.Control<RadioButton>(Form, "radioButtonSMWikiItalic").Checked = true;
+                Box.Checked = true;
+                Dialog.Click(Form, "buttonSMWikiCreateDocu");
+                Assert.Contains("=== Properties ===", Dialog.Control<TextBox>(Form, "textBoxSMWikiDocu").Text);
+                Box.Checked = false;
+                Dialog.Click(Form, "buttonSMWikiCreateDocu");
+                string Wiki = Dialog.Control<TextBox>(Form, "textBoxSMWikiDocu").Text;
+                Assert.Contains("::Image.ImageID|ImageID]]", Wiki);
+                Assert.DoesNotContain("=== Properties ===", Wiki);
+            }
+        }
     }
 }
