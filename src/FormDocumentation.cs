@@ -4124,39 +4124,53 @@ namespace DiversityWorkbench.Forms
 
         private void buttonChmIndexFile_Click(object sender, EventArgs e)
         {
-            string HhcFile = this.textBoxChm1.Text;
-            string IndexFile = this.textBoxChmIndexFile.Text;
-
-            string Folder = Path.GetDirectoryName(HhcFile);
-            if(Folder[Folder.Length -1] != Path.DirectorySeparatorChar)
-                Folder += Path.DirectorySeparatorChar;
-
-            string HTMLFile = this.labelChmFolder.Text = Folder;
-
-            HtmlHelpGeneration.GenerateHH1ContentsFile(HTMLFile, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
-
-            if (File.Exists(IndexFile))
+            try
             {
-                this.webBrowserChmIndexFile.Navigate(IndexFile);
+                string HhcFile = this.textBoxChm1.Text;
+                string IndexFile = this.textBoxChmIndexFile.Text;
+
+                string Folder = Path.GetDirectoryName(Path.GetFullPath(HhcFile));
+                if(Folder[Folder.Length -1] != Path.DirectorySeparatorChar)
+                    Folder += Path.DirectorySeparatorChar;
+
+                string HTMLFile = this.labelChmFolder.Text = Folder;
+
+                HtmlHelpGeneration.GenerateHH1ContentsFile(HTMLFile, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
+
+                if (File.Exists(IndexFile))
+                {
+                    this.webBrowserChmIndexFile.Navigate(IndexFile);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
         private void buttonChmKeywordFile_Click(object sender, EventArgs e)
         {
-            string HhcFile = this.textBoxChm1.Text;
-            string KeywordFile = this.textBoxChmKeywordFile.Text;
-
-
-            string Folder = Path.GetDirectoryName(HhcFile);
-            if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
-                Folder += Path.DirectorySeparatorChar;
-
-            string HTMLFile = this.labelChmFolder.Text = Folder;
-            HtmlHelpGeneration.GenerateHH2IndexFile(HTMLFile, HhcFile, KeywordFile, this.textBoxChmFont.Text);
-
-            if(File.Exists(KeywordFile))
+            try
             {
-                this.webBrowserChmKeywordFile.Navigate(KeywordFile);
+                string HhcFile = this.textBoxChm1.Text;
+                string KeywordFile = this.textBoxChmKeywordFile.Text;
+
+
+                string Folder = Path.GetDirectoryName(Path.GetFullPath(HhcFile));
+                if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
+                    Folder += Path.DirectorySeparatorChar;
+
+                string HTMLFile = this.labelChmFolder.Text = Folder;
+                HtmlHelpGeneration.GenerateHH2IndexFile(HTMLFile, HhcFile, KeywordFile, this.textBoxChmFont.Text);
+
+                if(File.Exists(KeywordFile))
+                {
+                    this.webBrowserChmKeywordFile.Navigate(KeywordFile);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -4170,7 +4184,7 @@ namespace DiversityWorkbench.Forms
             {
                 string HhcFile = this.textBoxChm1.Text;
                 string IndexFile = this.textBoxChmIndexFile.Text;
-                string Folder = Path.GetDirectoryName(HhcFile);
+                string Folder = Path.GetDirectoryName(Path.GetFullPath(HhcFile));
                 if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
                     Folder += Path.DirectorySeparatorChar;
                 string HTMLFile = this.labelChmFolder.Text = Folder;
@@ -4259,8 +4273,11 @@ namespace DiversityWorkbench.Forms
 
         private void suppressColumns(DataTable Tables, string Column)
         {
-            this.SupressColumns.Rows.Add(this.SupressColumns.NewRow());
-            this.SupressColumns.Rows[this.SupressColumns.Rows.Count - 1]["ColumnName"] = Column;
+            if (this.SupressColumns.Select("ColumnName = '" + Column + "'").Length == 0)
+            {
+                this.SupressColumns.Rows.Add(this.SupressColumns.NewRow());
+                this.SupressColumns.Rows[this.SupressColumns.Rows.Count - 1]["ColumnName"] = Column;
+            }
             DataTable T = new DataTable();
             T.Columns.Clear();
             foreach (DataColumn C in this.SupressColumns.Columns)

@@ -81,6 +81,46 @@ namespace DiversityWorkbench.Tests
         }
 
         [Fact]
+        public void AContentsFileWithoutFolderIsReadFromTheCurrentFolder()
+        {
+            string Current = Environment.CurrentDirectory;
+            using (Form Form = Dialog.Open())
+            {
+                string Folder = Prepare(Form, HelpFolder());
+                Dialog.Control<TextBox>(Form, "textBoxChm1").Text = "help.hhc";
+                List<string> Messages;
+                try
+                {
+                    Environment.CurrentDirectory = Folder;
+                    Dialog.Click(Form, "buttonChmIndexFile");
+                    Dialog.Click(Form, "buttonChmKeywordFile");
+                    Messages = Dialog.ClosingMessageBoxes(() => Dialog.Click(Form, "buttonChmFile"));
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = Current;
+                }
+                Assert.Equal(new string[] { "Done" }, Messages.ToArray());
+                Assert.Equal(Folder, Dialog.Control<Label>(Form, "labelChmFolder").Text);
+                Assert.Contains("<a href=\"tables.html\">Tables</a>", File.ReadAllText(Folder + "index.html"));
+                Assert.Contains("<a href=\"agents.html\">Agents</a>", File.ReadAllText(Folder + "keywords.html"));
+                Assert.Contains("[FILES]\r\n" + Folder + "start.html\r\n", File.ReadAllText(Folder + "help.hhp"));
+            }
+        }
+
+        [Fact]
+        public void IndexAndKeywordFileShowTheErrorOfAnEmptyContentsFileBox()
+        {
+            using (Form Form = Dialog.Open())
+            {
+                Prepare(Form, HelpFolder());
+                Dialog.Control<TextBox>(Form, "textBoxChm1").Text = "";
+                Assert.Single(Dialog.ClosingMessageBoxes(() => Dialog.Click(Form, "buttonChmIndexFile")));
+                Assert.Single(Dialog.ClosingMessageBoxes(() => Dialog.Click(Form, "buttonChmKeywordFile")));
+            }
+        }
+
+        [Fact]
         public void ChmFolderShowsTheErrorOfAMissingContentsFile()
         {
             using (Form Form = Dialog.Open())

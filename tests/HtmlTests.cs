@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -52,6 +53,8 @@ namespace DiversityWorkbench.Tests
                 Assert.Contains("<a href=\"#CollectionSpecimen\">", Html);
                 Assert.Contains("<h2 id=\"ColorCode\">Color code</h2>", Html);
                 Assert.DoesNotContain("AccessID", Html);
+                Dialog.Click(Form, "buttonDocuHtmlCreate");
+                Assert.Single(((DataTable)Dialog.Field(Form, "_SupressColumns")).Select("ColumnName = 'AccessID'"));
             }
         }
 
