@@ -2812,11 +2812,13 @@ namespace DiversityWorkbench.Forms
             {
                 try
                 {
-                    Sender.JPGURI = this._DocuHTML;
+                    if (string.IsNullOrEmpty(Sender.JPGURI))
+                        Sender.JPGURI = this._DocuHTML;
                     this.createJPGfromTable();
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -2840,8 +2842,8 @@ namespace DiversityWorkbench.Forms
             System.Windows.Forms.WebBrowser B = this.webBrowserDocuHtml;
             B.DocumentText = "<html><body></body></html>";
             if (B.Document == null) return;
-            B.Document.Write(DiversityWorkbench.Forms.FormFunctions.HeaderHTMLTitle() + DiversityWorkbench.Forms.FormFunctions.HTMLHeaderStyle());
             B.Document.OpenNew(true);
+            B.Document.Write(DiversityWorkbench.Forms.FormFunctions.HeaderHTMLTitle() + DiversityWorkbench.Forms.FormFunctions.HTMLHeaderStyle());
         }
 
         private void handleDocuHTMLURIChanged(string Source)
@@ -3507,7 +3509,7 @@ namespace DiversityWorkbench.Forms
         {
             get
             {
-                string SQL = @"SELECT * 
+                string SQL = @"SELECT TABLE_NAME 
 				FROM INFORMATION_SCHEMA.TABLES 
 				WHERE TABLE_NAME LIKE 'DiversityWorkbench%'";
                 try
@@ -4088,7 +4090,7 @@ namespace DiversityWorkbench.Forms
                         start = Text.IndexOf("== Semantic Mediawiki description ==");
                     else if (Text.IndexOf("=== Description in table") > -1)
                         start = Text.IndexOf("=== Description in table");
-                    if (start > 0)
+                    if (start >= 0)
                     {
                         Text = Text.Substring(start);
                         this.textBoxSMWikiDocu.Text += Text;
