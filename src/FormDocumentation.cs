@@ -115,7 +115,7 @@ namespace DiversityWorkbench.Forms
         private TextBox textBoxSMWikiSuppressColumns;
         private TabPage tabPageXML;
         private TableLayoutPanel tableLayoutPanelXML;
-        private WebBrowser webBrowser1;
+        private WebBrowser webBrowserXml;
         private Panel panelXmlOptions;
         private CheckBox checkBoxXML_IncludeDescription;
         private CheckBox checkBoxXML_IncludePermissions;
@@ -195,9 +195,9 @@ namespace DiversityWorkbench.Forms
         private CheckBox checkBoxIncludeSize;
         private CheckBox checkBoxCreatePropertyDescription;
         private Label labelChmHhcFile;
-        private TextBox textBoxChm1;
+        private TextBox textBoxChmHhcFile;
         private Label labelChmProjectFile;
-        private TextBox textBox2;
+        private TextBox textBoxChmProjectFile;
 
         #endregion
 
@@ -342,7 +342,7 @@ namespace DiversityWorkbench.Forms
             this.labelSMWikiKeys = new System.Windows.Forms.Label();
             this.tabPageXML = new System.Windows.Forms.TabPage();
             this.tableLayoutPanelXML = new System.Windows.Forms.TableLayoutPanel();
-            this.webBrowser1 = new System.Windows.Forms.WebBrowser();
+            this.webBrowserXml = new System.Windows.Forms.WebBrowser();
             this.panelXmlOptions = new System.Windows.Forms.Panel();
             this.checkBoxXML_IncludeDescription = new System.Windows.Forms.CheckBox();
             this.checkBoxXML_IncludePermissions = new System.Windows.Forms.CheckBox();
@@ -381,9 +381,9 @@ namespace DiversityWorkbench.Forms
             this.checkBoxIncludeSize = new System.Windows.Forms.CheckBox();
             this.checkBoxCreatePropertyDescription = new System.Windows.Forms.CheckBox();
             this.labelChmHhcFile = new System.Windows.Forms.Label();
-            this.textBoxChm1 = new System.Windows.Forms.TextBox();
+            this.textBoxChmHhcFile = new System.Windows.Forms.TextBox();
             this.labelChmProjectFile = new System.Windows.Forms.Label();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.textBoxChmProjectFile = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerDocu)).BeginInit();
             this.splitContainerDocu.Panel1.SuspendLayout();
             this.splitContainerDocu.Panel2.SuspendLayout();
@@ -2162,7 +2162,7 @@ namespace DiversityWorkbench.Forms
             // 
             this.tableLayoutPanelXML.ColumnCount = 1;
             this.tableLayoutPanelXML.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanelXML.Controls.Add(this.webBrowser1, 0, 0);
+            this.tableLayoutPanelXML.Controls.Add(this.webBrowserXml, 0, 0);
             this.tableLayoutPanelXML.Controls.Add(this.panelXmlOptions, 0, 1);
             this.tableLayoutPanelXML.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelXML.Location = new System.Drawing.Point(0, 0);
@@ -2173,14 +2173,14 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelXML.Size = new System.Drawing.Size(714, 511);
             this.tableLayoutPanelXML.TabIndex = 3;
             // 
-            // webBrowser1
+            // webBrowserXml
             // 
-            this.webBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.webBrowser1.Location = new System.Drawing.Point(3, 3);
-            this.webBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
-            this.webBrowser1.Name = "webBrowser1";
-            this.webBrowser1.Size = new System.Drawing.Size(708, 420);
-            this.webBrowser1.TabIndex = 0;
+            this.webBrowserXml.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.webBrowserXml.Location = new System.Drawing.Point(3, 3);
+            this.webBrowserXml.MinimumSize = new System.Drawing.Size(20, 20);
+            this.webBrowserXml.Name = "webBrowserXml";
+            this.webBrowserXml.Size = new System.Drawing.Size(708, 420);
+            this.webBrowserXml.TabIndex = 0;
             // 
             // panelXmlOptions
             // 
@@ -2343,9 +2343,9 @@ namespace DiversityWorkbench.Forms
             this.tableLayoutPanelChm.Controls.Add(this.labelChmFont, 0, 2);
             this.tableLayoutPanelChm.Controls.Add(this.textBoxChmFont, 1, 2);
             this.tableLayoutPanelChm.Controls.Add(this.labelChmHhcFile, 0, 9);
-            this.tableLayoutPanelChm.Controls.Add(this.textBoxChm1, 1, 9);
+            this.tableLayoutPanelChm.Controls.Add(this.textBoxChmHhcFile, 1, 9);
             this.tableLayoutPanelChm.Controls.Add(this.labelChmProjectFile, 0, 10);
-            this.tableLayoutPanelChm.Controls.Add(this.textBox2, 1, 10);
+            this.tableLayoutPanelChm.Controls.Add(this.textBoxChmProjectFile, 1, 10);
             this.tableLayoutPanelChm.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelChm.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelChm.Name = "tableLayoutPanelChm";
@@ -2509,12 +2509,12 @@ namespace DiversityWorkbench.Forms
             this.labelChmHhcFile.Text = "Contents file (.hhc):";
             this.labelChmHhcFile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // textBoxChm1
+            // textBoxChmHhcFile
             // 
-            this.textBoxChm1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.textBoxChm1.Name = "textBoxChm1";
-            this.textBoxChm1.Size = new System.Drawing.Size(542, 20);
-            this.textBoxChm1.TabIndex = 14;
+            this.textBoxChmHhcFile.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.textBoxChmHhcFile.Name = "textBoxChmHhcFile";
+            this.textBoxChmHhcFile.Size = new System.Drawing.Size(542, 20);
+            this.textBoxChmHhcFile.TabIndex = 14;
             // 
             // labelChmProjectFile
             // 
@@ -2526,12 +2526,12 @@ namespace DiversityWorkbench.Forms
             this.labelChmProjectFile.Text = "Project file (.hhp):";
             this.labelChmProjectFile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // textBox2
+            // textBoxChmProjectFile
             // 
-            this.textBox2.Dock = System.Windows.Forms.DockStyle.Left;
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(200, 20);
-            this.textBox2.TabIndex = 16;
+            this.textBoxChmProjectFile.Dock = System.Windows.Forms.DockStyle.Left;
+            this.textBoxChmProjectFile.Name = "textBoxChmProjectFile";
+            this.textBoxChmProjectFile.Size = new System.Drawing.Size(200, 20);
+            this.textBoxChmProjectFile.TabIndex = 16;
             // 
             // openFileDialog
             // 
@@ -4115,7 +4115,7 @@ namespace DiversityWorkbench.Forms
                 this.checkBoxXML_IncludePermissions.Checked);
             string File = DiversityWorkbench.Forms.FormFunctions.DocumentationFile("Documentation.xml");
             X.Save(File);
-            this.webBrowser1.Navigate(File);
+            this.webBrowserXml.Navigate(File);
 
             this.DocumentationOnCreateDialogHtml(this, null);
         }
@@ -4128,7 +4128,7 @@ namespace DiversityWorkbench.Forms
         {
             try
             {
-                string HhcFile = this.textBoxChm1.Text;
+                string HhcFile = this.textBoxChmHhcFile.Text;
                 string IndexFile = this.textBoxChmIndexFile.Text;
 
                 string Folder = Path.GetDirectoryName(Path.GetFullPath(HhcFile));
@@ -4154,7 +4154,7 @@ namespace DiversityWorkbench.Forms
         {
             try
             {
-                string HhcFile = this.textBoxChm1.Text;
+                string HhcFile = this.textBoxChmHhcFile.Text;
                 string KeywordFile = this.textBoxChmKeywordFile.Text;
 
 
@@ -4184,7 +4184,7 @@ namespace DiversityWorkbench.Forms
 
             try
             {
-                string HhcFile = this.textBoxChm1.Text;
+                string HhcFile = this.textBoxChmHhcFile.Text;
                 string IndexFile = this.textBoxChmIndexFile.Text;
                 string Folder = Path.GetDirectoryName(Path.GetFullPath(HhcFile));
                 if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
@@ -4206,8 +4206,8 @@ namespace DiversityWorkbench.Forms
                 string hhcFileName;
                 string hhkFileName;
 
-                projFileName = Folder + this.textBox2.Text;
-                hhcFileName = this.textBoxChm1.Text;
+                projFileName = Folder + this.textBoxChmProjectFile.Text;
+                hhcFileName = this.textBoxChmHhcFile.Text;
                 hhkFileName = this.textBoxChmKeywordFile.Text;
 
                 HtmlHelpGeneration.GenerateProjectFile(HTMLFile, projFileName, hhcFileName, hhkFileName);

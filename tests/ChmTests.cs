@@ -27,11 +27,11 @@ namespace DiversityWorkbench.Tests
 
         private static string Prepare(Form Form, string Folder)
         {
-            Dialog.Control<TextBox>(Form, "textBoxChm1").Text = Folder + "help.hhc";
+            Dialog.Control<TextBox>(Form, "textBoxChmHhcFile").Text = Folder + "help.hhc";
             Dialog.Control<TextBox>(Form, "textBoxChmIndexFile").Text = Folder + "index.html";
             Dialog.Control<TextBox>(Form, "textBoxChmKeywordFile").Text = Folder + "keywords.html";
             Dialog.Control<TextBox>(Form, "textBoxChmFont").Text = "Arial";
-            Dialog.Control<TextBox>(Form, "textBox2").Text = "help.hhp";
+            Dialog.Control<TextBox>(Form, "textBoxChmProjectFile").Text = "help.hhp";
             return Folder;
         }
 
@@ -87,7 +87,7 @@ namespace DiversityWorkbench.Tests
             using (Form Form = Dialog.Open())
             {
                 string Folder = Prepare(Form, HelpFolder());
-                Dialog.Control<TextBox>(Form, "textBoxChm1").Text = "help.hhc";
+                Dialog.Control<TextBox>(Form, "textBoxChmHhcFile").Text = "help.hhc";
                 List<string> Messages;
                 try
                 {
@@ -114,7 +114,7 @@ namespace DiversityWorkbench.Tests
             using (Form Form = Dialog.Open())
             {
                 Prepare(Form, HelpFolder());
-                Dialog.Control<TextBox>(Form, "textBoxChm1").Text = "";
+                Dialog.Control<TextBox>(Form, "textBoxChmHhcFile").Text = "";
                 Assert.Single(Dialog.ClosingMessageBoxes(() => Dialog.Click(Form, "buttonChmIndexFile")));
                 Assert.Single(Dialog.ClosingMessageBoxes(() => Dialog.Click(Form, "buttonChmKeywordFile")));
             }
