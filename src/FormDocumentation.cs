@@ -2785,7 +2785,7 @@ namespace DiversityWorkbench.Forms
             handleDocuHTMLURIChanged();
         }
 
-        private void namedstripButtonCreateAsJPG_Click(string Name)
+        private void namedToolStripButtonCreateAsJPG_Click(string Name)
         {
             if (this._PreviewHTML == null || this._PreviewHTML.IsDisposed)
             {
@@ -3353,7 +3353,7 @@ namespace DiversityWorkbench.Forms
         /// <summary>
         /// Check if table is missing in the list in documentation
         /// </summary>
-        private void happensMissing()
+        private void checkMissingTables()
         {
             DataTable dt = DiversityWorkbench.Forms.FormFunctions.MainHelpDataTable;
             List<string> list = new List<string>();
@@ -3384,7 +3384,7 @@ namespace DiversityWorkbench.Forms
 
         private void buttonDocuFillTable_Click(object sender, EventArgs e)
         {
-            string FilterTableObjects = this.getTypeStringToIngludeObject();
+            string FilterTableObjects = this.getTypeStringToIncludeObject();
             string SchemaFilter = (this.SchemaName ?? "").Replace("'", "''");
             DataTable dtM = new DataTable();
             string S = @"SELECT E.* FROM DiversityWorkbench.Entity E INNER JOIN sys.objects O "
@@ -3480,7 +3480,7 @@ namespace DiversityWorkbench.Forms
             for (int i = 0; i < this.checkedListBoxDocuTables.Items.Count; i++)
             {
                 if (this.checkedListBoxDocuTables.GetItemChecked(i)
-                    && !this.checkedListBoxDocuTablesItemDigging(this.checkedListBoxDocuTables.Items[i].ToString(), dtM))
+                    && !this.checkedListBoxDocuTablesItemInTable(this.checkedListBoxDocuTables.Items[i].ToString(), dtM))
                 {
                     this.checkedListBoxDocuTables.Items.RemoveAt(i);
                     this._listDocuTables.RemoveAt(i);
@@ -3528,7 +3528,7 @@ namespace DiversityWorkbench.Forms
         /// <summary>
         /// The condition on the types of the objects (sys.objects) that are included
         /// </summary>
-        private string getTypeStringToIngludeObject()
+        private string getTypeStringToIncludeObject()
         {
             string Types = "''";
             if (this.IncludeTables)
@@ -3545,7 +3545,7 @@ namespace DiversityWorkbench.Forms
         /// <summary>
         /// If the object is found in the column Name of the table
         /// </summary>
-        private bool checkedListBoxDocuTablesItemDigging(string Item, DataTable Table)
+        private bool checkedListBoxDocuTablesItemInTable(string Item, DataTable Table)
         {
             foreach (DataRow R in Table.Rows)
             {
