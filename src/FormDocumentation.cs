@@ -2737,14 +2737,12 @@ namespace DiversityWorkbench.Forms
 
         private void checkBoxDocuTableListAll_Click(object sender, EventArgs e)
         {
-            bool Checked = true;
-            this.checkLists(Checked);
+            this.checkLists(true);
         }
 
         private void checkBoxDocuTableListNone_Click(object sender, EventArgs e)
         {
-            bool Checked = false;
-            this.checkLists(Checked);
+            this.checkLists(false);
             this.checkedListBoxDocuTables.ClearSelected();
         }
 
@@ -2922,8 +2920,7 @@ namespace DiversityWorkbench.Forms
         private DataTable getDocuTables()
         {
             DataTable TableNames = new DataTable();
-            DataColumn C = new DataColumn("TABLE_NAME");
-            TableNames.Columns.Add(C);
+            TableNames.Columns.Add("TABLE_NAME");
             foreach (DataRow R in DiversityWorkbench.Forms.FormFunctions.MainHelpDataTable.Rows)
             {
                 TableNames.ImportRow(R);
@@ -2935,8 +2932,7 @@ namespace DiversityWorkbench.Forms
                 bool FoundFlag = false;
                 foreach (DataRow RMain in TableNames.Rows)
                 {
-                    string T = RMain["TABLE_NAME"].ToString();
-                    if (R["TABLE_NAME"].ToString() == T)
+                    if (R["TABLE_NAME"].ToString() == RMain["TABLE_NAME"].ToString())
                         FoundFlag = true;
                 }
                 if (!FoundFlag)
@@ -2958,7 +2954,7 @@ namespace DiversityWorkbench.Forms
                 if (B.Document == null || B.Document.Body == null)
                     this.initWebbrowserDocuHTMLDocu();
                 this.handleDocuHTMLURIChanged();
-                B.Document?.Body?.SetAttribute("font-size", 6 + "pt");
+                B.Document?.Body?.SetAttribute("font-size", "6pt");
                 B.Document?.Body?.SetAttribute("font-family", this._TableFont.Name);
                 B.Width = 400;
                 DiversityWorkbench.Settings.WritePortalDescription = false;
@@ -3007,7 +3003,6 @@ namespace DiversityWorkbench.Forms
                 SQLPermissionQuery();
 
                 this.Cursor = Cursors.WaitCursor;
-                this.labelDocuTables.Text = "";
                 this.labelDocuTables.Text = "";
                 this.initHTMLDocu();
                 DataTable dtTableNames = this.getDocuTables();
@@ -3356,7 +3351,6 @@ namespace DiversityWorkbench.Forms
         private void checkMissingTables()
         {
             DataTable dt = DiversityWorkbench.Forms.FormFunctions.MainHelpDataTable;
-            List<string> list = new List<string>();
             foreach (DataRow R in dt.Rows)
             {
                 string T = R[0].ToString();
@@ -3376,7 +3370,6 @@ namespace DiversityWorkbench.Forms
                 }
                 if (TableFound == false)
                 {
-                    list.Add(T);
                     DiversityWorkbench.Entity.EntitiesHelper.addMissingEntity(T);
                 }
             }
@@ -3514,8 +3507,7 @@ namespace DiversityWorkbench.Forms
 				WHERE TABLE_NAME LIKE 'DiversityWorkbench%'";
                 try
                 {
-                    string Table = DiversityWorkbench.Data.Query.SelectScalarString(SQL);
-                    return Table;
+                    return DiversityWorkbench.Data.Query.SelectScalarString(SQL);
                 }
                 catch (Exception)
                 {
@@ -4135,9 +4127,9 @@ namespace DiversityWorkbench.Forms
                 if(Folder[Folder.Length -1] != Path.DirectorySeparatorChar)
                     Folder += Path.DirectorySeparatorChar;
 
-                string HTMLFile = this.labelChmFolder.Text = Folder;
+                this.labelChmFolder.Text = Folder;
 
-                HtmlHelpGeneration.GenerateHH1ContentsFile(HTMLFile, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
+                HtmlHelpGeneration.GenerateHH1ContentsFile(Folder, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
 
                 if (File.Exists(IndexFile))
                 {
@@ -4162,8 +4154,8 @@ namespace DiversityWorkbench.Forms
                 if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
                     Folder += Path.DirectorySeparatorChar;
 
-                string HTMLFile = this.labelChmFolder.Text = Folder;
-                HtmlHelpGeneration.GenerateHH2IndexFile(HTMLFile, HhcFile, KeywordFile, this.textBoxChmFont.Text);
+                this.labelChmFolder.Text = Folder;
+                HtmlHelpGeneration.GenerateHH2IndexFile(Folder, HhcFile, KeywordFile, this.textBoxChmFont.Text);
 
                 if(File.Exists(KeywordFile))
                 {
@@ -4189,28 +4181,20 @@ namespace DiversityWorkbench.Forms
                 string Folder = Path.GetDirectoryName(Path.GetFullPath(HhcFile));
                 if (Folder[Folder.Length - 1] != Path.DirectorySeparatorChar)
                     Folder += Path.DirectorySeparatorChar;
-                string HTMLFile = this.labelChmFolder.Text = Folder;
-                HtmlHelpGeneration.GenerateHH1ContentsFile(HTMLFile, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
+                this.labelChmFolder.Text = Folder;
+                HtmlHelpGeneration.GenerateHH1ContentsFile(Folder, null, HhcFile, IndexFile, this.textBoxChmFont.Text);
                 if (File.Exists(IndexFile))
                 {
                     this.webBrowserChmIndexFile.Navigate(IndexFile);
                 }
                 string KeywordFile = this.textBoxChmKeywordFile.Text;
-                HtmlHelpGeneration.GenerateHH2IndexFile(HTMLFile, HhcFile, KeywordFile, this.textBoxChmFont.Text);
+                HtmlHelpGeneration.GenerateHH2IndexFile(Folder, HhcFile, KeywordFile, this.textBoxChmFont.Text);
                 if (File.Exists(KeywordFile))
                 {
                     this.webBrowserChmKeywordFile.Navigate(KeywordFile);
                 }
 
-                string projFileName;
-                string hhcFileName;
-                string hhkFileName;
-
-                projFileName = Folder + this.textBoxChmProjectFile.Text;
-                hhcFileName = this.textBoxChmHhcFile.Text;
-                hhkFileName = this.textBoxChmKeywordFile.Text;
-
-                HtmlHelpGeneration.GenerateProjectFile(HTMLFile, projFileName, hhcFileName, hhkFileName);
+                HtmlHelpGeneration.GenerateProjectFile(Folder, Folder + this.textBoxChmProjectFile.Text, HhcFile, KeywordFile);
 
                 MessageBox.Show("Done");
                 this.labelChmHeader.Text = "Finally, you can execute hhc123.EXE with the created project file on a windows computer. You have to install Microsoft\'s HTML Help Workshop at first.\n Then please open the resulting CHM file.";
@@ -4280,8 +4264,6 @@ namespace DiversityWorkbench.Forms
                 this.SupressColumns.Rows.Add(this.SupressColumns.NewRow());
                 this.SupressColumns.Rows[this.SupressColumns.Rows.Count - 1]["ColumnName"] = Column;
             }
-            DataTable T = new DataTable();
-            T.Columns.Clear();
             foreach (DataColumn C in this.SupressColumns.Columns)
             {
                 if (!Tables.Columns.Contains(C.ColumnName))
